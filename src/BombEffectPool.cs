@@ -1,0 +1,18 @@
+/*
+ * Empty component: Start and Update do nothing.
+ */
+using UnityEngine;
+
+public class BombEffectPool : MonoBehaviour
+{
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class BossesMove : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+    void Update(){
+    }
+}

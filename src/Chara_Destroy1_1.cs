@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class Chara_Destroy1_1 : MonoBehaviour
+{
+    void Update()
+    {
+        if (Icon3.Convert12 == false)
+        {
+            if (Icon3.Convert22 == false || Icon3.Convert23 == false)
+            {
+                Destroy(this.gameObject);
+            }
+        }
+    }
+}

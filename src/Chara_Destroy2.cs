@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Chara_Destroy2 : MonoBehaviour
+{
+    void Update()
+    {
+        if (Icon3.Convert21 == false || Icon3.Convert23 == false)
+        {
+            Destroy(this.gameObject);
+        }
+    }
+}

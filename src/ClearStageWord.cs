@@ -1,0 +1,19 @@
+/*
+ * Empty component: its Start and Update hooks do nothing.
+ */
+using UnityEngine;
+
+public class ClearStageWord : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

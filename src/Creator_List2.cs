@@ -1,0 +1,40 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class Creator_List2 : MonoBehaviour
+{
+    AudioSource SelectSound;
+    public AudioClip SelectAudio;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        SelectSound = gameObject.AddComponent<AudioSource>();
+        SelectSound.clip = SelectAudio;
+        SelectSound.loop = false;
+        SelectSound.volume = Icon4.EffectSoundRealVolume;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        StartCoroutine("GoTo");
+    }
+    IEnumerator GoTo()
+    {
+        if (Input.GetKeyDown(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape))
+        {
+            SelectSound.Play();
+            yield return new WaitForSeconds(1f);
+            SceneManager.LoadScene("Main");
+        }
+        if (Input.GetKeyDown(KeyCode.LeftArrow))
+        {
+            SelectSound.Play();
+            yield return new WaitForSeconds(1f);
+            SceneManager.LoadScene("Creator List");
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class EffectSoundOnOff : MonoBehaviour
+{
+    public float DetailVolumeControl = 1;
+
+    void Start()
+    {
+        GetComponent<AudioSource>().volume = (Icon4.EffectSoundRealVolume * DetailVolumeControl);
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class Effect_Pool_BR : MonoBehaviour
+{
+	
+	void Start()
+	{
+		
+	}
+
+	
+	void Update()
+	{
+		
+	}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class FireTest : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+      
+    }
+}

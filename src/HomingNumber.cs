@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class HomingNumber : MonoBehaviour
+{
+    public static int EnemyHomingNumber;
+    void Start()
+    {
+
+    }
+
+    
+    void Update()
+    {
+        
+    }
+}

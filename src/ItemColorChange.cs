@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class ItemColorChange : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        
+    }
+}

@@ -1,0 +1,68 @@
+using UnityEngine;
+using System.Collections;
+
+public class Player_Fire_BR : MonoBehaviour
+{
+    public Transform MissileLocation;
+    public Transform MissileLocation2;
+    public Transform MissileLocation3;
+
+    public float FireDelay;
+    public static bool FireState;
+    public static bool isLive;
+    public static bool MainFireState;
+
+    void Awake()
+    {
+        MainFireState = false;
+        FireState = true;
+        isLive = true;
+
+        FireDelay = 0.07f;
+    }
+
+    void Start()
+    {
+    }
+
+    void OnTriggerEnter2D(Collider2D col)
+    {
+        if (col.gameObject.tag == "Enemy")
+        {
+            isLive = false;
+        }
+        if (col.gameObject.tag == "EnemyTan")
+        {
+            isLive = false;
+        }
+    }
+
+    void Update()
+    {
+        if (MainFireState == true && !Pause.Switch)
+        {
+            playerFire();
+        }
+    }
+
+    public void playerFire()
+    {
+        if (!Player_Life_State.Switch && BossesBody.NowHP > 0)
+        {
+            if (isLive == true && FireState == true && Input.GetKey(KeyCode.Z))
+            {
+                StartCoroutine(FireCycleControl());
+                PlayerWeaponPool.instance.GetBullet1(MissileLocation.position, MissileLocation.rotation);
+                PlayerWeaponPool.instance.GetBullet1(MissileLocation2.position, MissileLocation2.rotation);
+                PlayerWeaponPool.instance.GetBullet1(MissileLocation3.position, MissileLocation3.rotation);
+            }
+        }
+    }
+
+    IEnumerator FireCycleControl()
+    {
+        FireState = false;
+        yield return new WaitForSeconds(FireDelay);
+        FireState = true;
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class RankColorBackGround : MonoBehaviour
+{
+
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+
+    }
+}

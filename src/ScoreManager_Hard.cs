@@ -1,0 +1,25 @@
+/*
+ * Shows Player_Score_State_Hard.Score2 with group separators, so 1234567 shows as "1,234,567".
+ * Start hides the object unless Icon3.Convert21 and Convert22 are both true.
+ */
+using UnityEngine;
+using UnityEngine.UI;
+public class ScoreManager_Hard : MonoBehaviour
+{
+    public static float Score = Player_Score_State_Hard.Score2;    // static: 일정 이하로 떨어지지 않게.
+    private Text ScoreValue;
+
+    void Start()
+    {
+        ScoreValue = GetComponent<Text>();
+        if (!(Icon3.Convert21 && Icon3.Convert22))
+        {
+            gameObject.SetActive(false);
+        }
+    }
+
+    void Update()
+    {
+        ScoreValue.text = string.Format("{0:#,##0}", Player_Score_State_Hard.Score2);
+    }
+}

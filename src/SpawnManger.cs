@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class SpawnManger : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+        
+    }
+}

@@ -1,0 +1,340 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class TextBoxManager3 : MonoBehaviour
+{
+    public GameObject Notice;
+    public GameObject textBox;
+    public static int currentLine = 0;
+    public Text theName;
+    public TextAsset NFile;
+    public Text theDialogue;
+    public TextAsset DFile;
+    public GameObject NameAppearImage;
+    public Transform NameAppearPoint;
+    public Transform SkipOnlyNameAppearPoint;
+    public bool NameAppearOnOff = true;
+    public float BossFirstOnlyFixTime = 3.0f;
+    public bool ActiveControler = true;
+
+    public string[] NtextLines;
+    public string[] DtextLines;
+    public int endAtLine;
+    public bool isChoiceSentence;
+    public int setChoice;
+
+    public bool canTyping;
+    public float typingSpeed;
+    public float BwaitTime = 1.0f;
+    bool isTyping = false;
+    bool cancelTyping = false;
+    bool nextbutton = false;
+    public static float OnOffDelay = 7f;
+    public bool Dialoguing = true;
+    public bool PlayerControlable = true;
+    public bool isSprite;
+    public Image theImage;
+    public Sprite[] IFile;
+
+    AudioSource talkingSound;
+    public AudioClip talkingAudio;
+
+    void Start()
+    {
+        talkingSound = gameObject.AddComponent<AudioSource>();
+        talkingSound.clip = talkingAudio;
+        talkingSound.loop = false;
+        talkingSound.volume = Icon4.EffectSoundRealVolume;
+
+            textBox.gameObject.SetActive(false);
+            Notice.gameObject.SetActive(false);
+            
+    }
+
+    private void OnEnable()
+    {
+        currentLine = 0;
+    }
+
+
+    void ReadyDialogue()
+    {
+        if (NFile != null && DFile != null)
+        {
+            NtextLines = (NFile.text.Split('\n'));
+            DtextLines = (DFile.text.Split('\n'));
+        }
+        if (endAtLine == 0)
+        {
+            endAtLine = NtextLines.Length - 1;
+        }
+        if (canTyping == true)
+        {
+            NextDialogue();
+            DnextButton();
+        }
+        else
+        {
+            NextText();
+            EnextButton();
+        }
+        if (ActiveControler == false)
+        {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("PlayerControler").gameObject.SetActive(false);
+        }
+
+        if (isChoiceSentence)
+        {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("Choice").gameObject.SetActive(false);
+        }
+    }
+
+    private void Update()
+    {
+        if (Pause.Switch == false && Player_Life_State.Switch == false)
+        {
+            if (currentLine != 4)
+            {
+                NextDialogue();
+            }
+            //ヤマト登場時の名前👤
+            if (currentLine == 4)
+            {
+                if (NameAppearOnOff == true)
+                {
+                    Instantiate(NameAppearImage, NameAppearPoint.position, NameAppearPoint.rotation);
+                    NameAppearOnOff = false;
+                }
+
+                BossFirstOnlyFixTime -= Time.deltaTime;
+                if (BossFirstOnlyFixTime <= 0)
+                {
+                    BossFirstOnlyFixTime = 0;
+                    NextDialogue();
+                }
+            }
+        }
+        if (Dialoguing == true)
+        {
+            if (currentLine > 17)
+            {
+                OnOffDelay -= Time.deltaTime;
+                if (OnOffDelay <= 0f)
+                {
+                    OnOffDelay = 0f;
+                }
+            }
+        }
+    }
+
+    void NextDialogue()
+    {
+        if (FieldToBoss.timer >= FieldToBoss.FieldEndTime - 11.00f && currentLine <= 17)
+        {
+            Player_Fire.isLive = false;
+            Player_Fire2.isLive = false;
+            Player_SubWeapon_State.isLive = false;
+            Player_Weapon_State.IsFirePossible = false;
+            Player_Bomb_State.BombState = false;
+            Player_Bomb_State2.BombState = false;
+        }
+
+        if (FieldToBoss.timer >= FieldToBoss.FieldEndTime)
+        {
+            if (Dialoguing == true && OnOffDelay < 0.5f && PlayerControlable == true)
+            {
+                Player_Fire.isLive = true;
+                Player_Fire2.isLive = true;
+                Player_SubWeapon_State.isLive = true;
+                Player_Weapon_State.IsFirePossible = true;
+                Player_Bomb_State.BombState = true;
+                Player_Bomb_State2.BombState = true;
+                PlayerControlable = false;
+            }
+            if (Dialoguing == false)
+            {
+                textBox.gameObject.SetActive(true);
+                Notice.gameObject.SetActive(false);
+            }
+
+            if (currentLine >= 0 && currentLine <= 17)
+            {
+                Dialoguing = false;
+            }
+            if (currentLine <= 1)
+            {
+                Notice.gameObject.SetActive(true);
+            }
+            if (Input.GetKeyDown(KeyCode.Z))
+            {
+                if (isTyping == false)
+                {
+                    if (isSprite == true)
+                    {
+                        theImage.sprite = IFile[currentLine];
+                    }
+                    theName.text = NtextLines[currentLine];
+                    StartCoroutine(TextScroll(DtextLines[currentLine]));
+                    if (currentLine < 18)
+                    {
+                        talkingSound.Play();
+                    }
+                    currentLine += 1;
+                    if (currentLine > 17)
+                    {
+                        currentLine = 18;
+                        Dialoguing = true;
+                        Notice.gameObject.SetActive(false);
+                        theName.gameObject.SetActive(false);
+                        theDialogue.gameObject.SetActive(false);
+                        theImage.gameObject.SetActive(false);
+                    }
+                }
+                else if (isTyping == true && cancelTyping == true)
+                {
+                    cancelTyping = true;
+                    DisableTextBox();
+                }
+                if (isChoiceSentence == true && currentLine == setChoice)
+                {
+                    ChoiceDialogue();
+                }
+            }
+            if (Input.GetKeyDown(KeyCode.C))
+            {
+                if (NameAppearOnOff == true)
+                {
+                    Instantiate(NameAppearImage, SkipOnlyNameAppearPoint.position, SkipOnlyNameAppearPoint.rotation);
+                    NameAppearOnOff = false;
+                }
+                currentLine = 18;
+                if (currentLine > 17)
+                {
+                    currentLine = 18;
+                    Dialoguing = true;
+                    Notice.gameObject.SetActive(false);
+                    theName.gameObject.SetActive(false);
+                    theDialogue.gameObject.SetActive(false);
+                    theImage.gameObject.SetActive(false);
+                    textBox.gameObject.SetActive(false);
+                }
+            }
+        }
+
+    }
+
+    void NextText()
+    {
+        if (isTyping == false)
+        {
+            if (isSprite == true)
+            {
+                theImage.sprite = IFile[currentLine];
+            }
+            theName.text = NtextLines[currentLine];
+            theDialogue.text = DtextLines[currentLine];
+            currentLine += 1;
+            if (currentLine > endAtLine)
+            {
+                    DisableTextBox();
+            }
+        }
+        else if (isTyping == true && cancelTyping == true)
+        {
+            cancelTyping = true;
+        }
+        if (isChoiceSentence == true && currentLine == setChoice)
+        {
+            ChoiceDialogue();
+        }
+    }
+
+    private IEnumerator TextScroll(string lineOfText)
+    {
+        int letter = 0;
+        theDialogue.text = "";
+        isTyping = true;
+        cancelTyping = false;
+        while (isTyping && cancelTyping == false && (letter < lineOfText.Length - 1))
+        {
+            theDialogue.text += lineOfText[letter];
+            letter += 1;
+            yield return new WaitForSeconds(typingSpeed);
+        }
+        theDialogue.text = lineOfText;
+        isTyping = false;
+        cancelTyping = false;
+        yield return new WaitForSeconds(BwaitTime);
+        if (!isChoiceSentence)
+        {
+            EnextButton();
+        }
+        else if (isChoiceSentence && currentLine != setChoice)
+        {
+            EnextButton();
+        }
+    }
+    public void nextButtonControl()
+    {
+        if (canTyping)
+        {
+            NextDialogue();
+        }
+        else
+        {
+            NextText();
+            talkingSound.Play();
+        }
+    }
+
+    void EnextButton()
+    {
+        if (nextbutton == false)
+        {
+            nextbutton = true;
+        }
+    }
+
+    void DnextButton()
+    {
+        if (nextbutton == true)
+        {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("nextButton").gameObject.SetActive(false);
+            nextbutton = false;
+        }
+    }
+
+    void ChoiceDialogue()
+    {
+        DnextButton();
+        GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("Choice").gameObject.SetActive(true);
+    }
+    public void EnableTextBox()
+    {
+        OnEnable();
+
+    }
+    public void DisableTextBox()
+    {
+        currentLine = 0;
+
+        if (ActiveControler == false)
+        {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("PlayerControler").gameObject.SetActive(true);
+        }
+
+        if (isSprite == true)
+        {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Image").gameObject.SetActive(false);
+        }
+        if (isChoiceSentence == true)
+        {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("Choice").gameObject.SetActive(false);
+        }
+        StopCoroutine("TextScroll");
+        textBox.SetActive(false);
+    }
+
+}

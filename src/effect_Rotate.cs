@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class effect_Rotate : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+       
+    }
+}
