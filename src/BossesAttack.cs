@@ -11,7 +11,6 @@
  * object.
  */
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
 
 /// <summary>
 /// Each instance keeps its own movement and cooldown state. The step index, run flag, run timer and

@@ -1,5 +1,3 @@
-using Tab;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
