@@ -86,7 +86,7 @@ public class LanguageSelectControl : MonoBehaviour
 
         if (FirstOnOff == 1)
         {
-            PlayerPrefs.SetInt("ButtonValue4", Icon4.BtnCount_4);
+            PlayerPrefs.SetInt("ButtonValue4", Icon4.BtnCount4);
             PlayerPrefs.SetInt("SaveConfirm", FirstOnOff);
             PlayerPrefs.Save();
             SceneManager.LoadScene("IntroNotice");
