@@ -58,12 +58,12 @@ public class Back : MonoBehaviour
 
 
 
-        Scenemanagement.Rotation.z = 3;
+        Rotation.z = 3;
 
-        Scenemanagement.Rotation2.z = -3;
+        Rotation2.z = -3;
 
-        Scenemanagement.Rotation3.z = -1;
+        Rotation3.z = -1;
 
-        Scenemanagement.Rotation4.z = 1;
+        Rotation4.z = 1;
     }
 }
