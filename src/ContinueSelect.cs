@@ -212,7 +212,7 @@ public class ContinueSelect : MonoBehaviour
             {
                 if(PlayerPrefs.HasKey("EasyHighScore"))
                 {
-                    Player_HighScore_State_Easy.Score3 = PlayerPrefs.GetInt("EasyHighScore");
+                    Player_HighScore_State_Easy.Score3 = PlayerPrefs.GetFloat("EasyHighScore");
                 }
                 SceneManager.LoadScene("Game Result");
             }
@@ -220,7 +220,7 @@ public class ContinueSelect : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("NormalHighScore"))
                 {
-                    Player_HighScore_State_Normal.Score3 = PlayerPrefs.GetInt("NormalHighScore");
+                    Player_HighScore_State_Normal.Score3 = PlayerPrefs.GetFloat("NormalHighScore");
                 }
                 SceneManager.LoadScene("Game Result");
             }
@@ -228,7 +228,7 @@ public class ContinueSelect : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("HardHighScore"))
                 {
-                    Player_HighScore_State_Hard.Score3 = PlayerPrefs.GetInt("HardHighScore");
+                    Player_HighScore_State_Hard.Score3 = PlayerPrefs.GetFloat("HardHighScore");
                 }
                 SceneManager.LoadScene("Game Result");
             }
