@@ -40,10 +40,15 @@ namespace UnityEngine
         /// <summary>Told of each scene load asked for, Application.Quit ("Quit") and each error, as they happen.</summary>
         public static Action<string> SceneRequested, QuitRequested, ErrorLogged;
 
-        /// <summary>Starting afresh: no objects, time 0 at scale 1, no keys, the same random sequence,
+        /// <summary>Starting afresh: no objects (those of before compare equal to null), time 0 at scale 1, no keys, the same random sequence,
         /// PlayerPrefs read again from their file. The game's own statics are left as they are.</summary>
         public static void Reset()
         {
+            foreach (GameObject go in Objects)
+            {
+                foreach (Component c in go.components) c.destroyed = true;
+                go.destroyed = true;
+            }
             Objects.Clear(); behaviours.Clear(); coroutines.Clear(); Colliders.Clear();
             touching.Clear(); destroyQueue.Clear(); pendingAwake.Clear();
             keys.Clear(); previousKeys.Clear();
