@@ -308,7 +308,9 @@ namespace UnityEngine
                     now.Add(pair);
                     Send(pair, touching.Contains(pair) ? "OnTriggerStay2D" : "OnTriggerEnter2D");
                 }
-            foreach (var pair in touching)
+            var ended = new List<(Collider2D, Collider2D)>(touching);
+            ended.Sort((x, y) => x.Item1.serial != y.Item1.serial ? x.Item1.serial - y.Item1.serial : x.Item2.serial - y.Item2.serial);
+            foreach (var pair in ended)
                 if (!now.Contains(pair) && live.Contains(pair.Item1) && live.Contains(pair.Item2))
                     Send(pair, "OnTriggerExit2D");
             touching = now;
