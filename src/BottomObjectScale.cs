@@ -69,7 +69,7 @@ public class BottomObjectScale : MonoBehaviour
                                 Strip3.transform.Translate(-XSpeedValue * Time.deltaTime * 0.9f, 0f, 0f);
                                 Strip4.transform.Translate(-XSpeedValue * Time.deltaTime * 0.6f, 0f, 0f);
                                 Strip5.transform.Translate(-XSpeedValue * Time.deltaTime * 0.2f, 0f, 0f);
-                                Strip5.transform.Translate(-XSpeedValue * Time.deltaTime * 0.1f, 0f, 0f);
+                                Strip6.transform.Translate(-XSpeedValue * Time.deltaTime * 0.1f, 0f, 0f);
                             }
 
                         }
