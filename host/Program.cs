@@ -1,6 +1,7 @@
 // The start: one short program that plays Unity's part for the game's scripts on the stand-in.
 // Arguments (or @file, one per line): obj=Path:Comp,Comp  prefab=Path:Comp  set=Target=value  frames=N
 // key=KEY@F (a tap on frame F) or key=KEY@F-G (held)  watch=Target (printed when it changes)  print=Target
+// count=Name (how many active objects of that name, printed when it changes)
 // prefs=FILE (PlayerPrefs file, playerprefs.txt in the working folder unless given).
 using System;
 using System.Collections.Generic;
@@ -23,6 +24,7 @@ namespace Host
             var scene = new Scene(prefs);
             var keys = new List<(KeyCode key, int from, int to)>();
             var watches = new List<string>();
+            var counts = new List<string>();
             var prints = new List<string>();
             int frames = 0;
             foreach (string a in list)
@@ -36,6 +38,7 @@ namespace Host
                     case "set": scene.Set(value); break;
                     case "frames": frames = int.Parse(value); break;
                     case "watch": watches.Add(value); break;
+                    case "count": counts.Add(value); break;
                     case "print": prints.Add(value); break;
                     case "prefs": break;
                     case "key":
@@ -64,6 +67,13 @@ namespace Host
                     if (last.TryGetValue(w, out string before) && before == now) continue;
                     last[w] = now;
                     Console.WriteLine($"[frame {World.FrameCount}] {w} = {now}");
+                }
+                foreach (string n in counts)
+                {
+                    string now = World.Objects.Count(o => o.InScene && o.activeInHierarchy && o.name == n).ToString();
+                    if (last.TryGetValue("count " + n, out string before) && before == now) continue;
+                    last["count " + n] = now;
+                    Console.WriteLine($"[frame {World.FrameCount}] count {n} = {now}");
                 }
             }
             Watch();
