@@ -231,10 +231,19 @@ namespace Host
             World.Frame();
         }
 
-        /// <summary>A value by "Class.field", "Path.field" or "Path.Component.field" (any visibility).</summary>
+        /// <summary>A value by "Class.field", "Path.field" or "Path.Component.field" (any visibility); a further
+        /// ".member" reads on into that value (a script's own AudioSource: "Title.Icon.Disableaudio.isPlaying").</summary>
         public object Read(string target)
         {
-            var (obj, member) = Resolve(target);
+            object obj;
+            string member;
+            try { (obj, member) = Resolve(target); }
+            catch (ArgumentException) when (target.IndexOf('.') < target.LastIndexOf('.'))
+            {
+                int last = target.LastIndexOf('.');
+                obj = Read(target.Substring(0, last)) ?? throw new ArgumentException("null: " + target.Substring(0, last));
+                member = target.Substring(last + 1);
+            }
             if (obj is GameObject go)
                 switch (member)
                 {
