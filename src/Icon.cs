@@ -21,7 +21,7 @@ public class Icon : MonoBehaviour
         //イージーモード終了時のトータルスコアをセーブしてあるロード
         if (PlayerPrefs.HasKey("EasyHighScore"))
         {
-            Player_HighScore_State_Easy.Score3 = PlayerPrefs.GetInt("EasyHighScore");
+            Player_HighScore_State_Easy.Score3 = PlayerPrefs.GetFloat("EasyHighScore");
         }
         if (PlayerPrefs.HasKey("EasyHighScore_BR"))
         {
@@ -29,15 +29,15 @@ public class Icon : MonoBehaviour
         }
         if (PlayerPrefs.HasKey("NormalHighScore"))
         {
-            Player_HighScore_State_Normal.Score3 = PlayerPrefs.GetInt("NormalHighScore");
+            Player_HighScore_State_Normal.Score3 = PlayerPrefs.GetFloat("NormalHighScore");
         }
         if (PlayerPrefs.HasKey("NormalHighScore_BR"))
         {
-            Player_HighScore_State_Normal_BR.Score3 = PlayerPrefs.GetInt("NormalHighScore_BR");
+            Player_HighScore_State_Normal_BR.Score3 = PlayerPrefs.GetFloat("NormalHighScore_BR");
         }
         if (PlayerPrefs.HasKey("HardHighScore"))
         {
-            Player_HighScore_State_Hard.Score3 = PlayerPrefs.GetInt("HardHighScore");
+            Player_HighScore_State_Hard.Score3 = PlayerPrefs.GetFloat("HardHighScore");
         }
         if (PlayerPrefs.HasKey("HardHighScore_BR"))
         {
