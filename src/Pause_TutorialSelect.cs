@@ -74,6 +74,7 @@ public class Pause_TutorialSelect : MonoBehaviour
                 Rotation4.z = 1;
 
                 Pause_Tutorial.Switch = false;
+                Pause_Tutorial.pauseOn = false;
                 SceneManager.LoadScene("Stage 1");
             }
         }
@@ -113,6 +114,7 @@ public class Pause_TutorialSelect : MonoBehaviour
                 Rotation4.z = 1;
 
                 Pause_Tutorial.Switch = false;
+                Pause_Tutorial.pauseOn = false;
                 SceneManager.LoadScene("Stage 1");
             }
         }
