@@ -61,7 +61,7 @@ public class AfterClearSceneMove : MonoBehaviour
                 }
 
                 //공통 1스테이지 클리어(다음은 공통 2)
-                if (!BossesBody_Common._1BossClearOnOff)
+                else if (!BossesBody_Common._1BossClearOnOff)
                 {
                     GoToNextScene = true;
                     StartCoroutine("Waiting1_Common");

@@ -30,7 +30,7 @@ public class TutorialTests
         Tutorial_Dummy._3DummyDestroyOnOff = true;
         Tutorial_Dummy._4DummyDestroyOnOff = true;
         AfterClearSceneMove.GoToNextScene = true;
-        BossesBody_Common._1BossClearOnOff = true;
+        BossesBody_Common._1BossClearOnOff = false;
         BossesBody_Common._2BossClearOnOff = true;
         BossesBody_Common._3BossClearOnOff = true;
     }
