@@ -57,6 +57,9 @@ public class Player_Fire2 : MonoBehaviour
                 if (isLive == true && FireState == true && Input.GetKey(KeyCode.Z))
                 {
                     StartCoroutine(FireCycleControl());
+                    Player_MainWeapon2_Pool.instance.GetBullet(MissileLocation.position, MissileLocation.rotation);
+                    Player_MainWeapon2_Pool.instance.GetBullet(MissileLocation2.position, MissileLocation2.rotation);
+                    Player_MainWeapon2_Pool.instance.GetBullet(MissileLocation3.position, MissileLocation3.rotation);
                 }
             }
         }

@@ -121,4 +121,33 @@ public class PlayerControlTests
         Scene.Frames(1, KeyCode.RightArrow);
         Assert.True(scene.Find("Player").transform.position.x > 400f);
     }
+
+    [Fact]
+    public void Weapon2ZTakesAShotFromItsPoolAtEachOfTheThreeMissileLocations()
+    {
+        Icon3.Convert11 = false; Icon3.Convert31 = true; Icon3.Convert32 = false;
+        Scene scene = Fresh.Scene();
+        scene.Add("StageWord:WordFadeOut");
+        scene.Add("Player:Player_Fire2");
+        foreach (string point in new[] { "MissileLocation", "MissileLocation2", "MissileLocation3" })
+        {
+            scene.Add("Player/" + point);
+            scene.Set(point + ".rotation=-90");
+        }
+        scene.Set("Player.position=400,600");
+        scene.Set("MissileLocation2.position=400,630");
+        scene.Set("MissileLocation3.position=400,570");
+        scene.Add("Pool:Player_MainWeapon2_Pool");
+        scene.Add("MainWeapon:Player_Fire_Move_Main2,SpriteRenderer", prefab: true);
+        scene.Set("MainWeapon.Player_Fire_Move_Main2.MoveSpeed=1200");
+        scene.Set("MainWeapon.Player_Fire_Move_Main2.DestroyYPos=1700");
+        scene.Start();
+
+        Scene.Frames(1, KeyCode.Z);
+        GameObject[] shots = Clones("MainWeapon").Where(s => s.activeSelf).ToArray();
+        Assert.Equal(new[] { 570f, 600f, 630f }, shots.Select(s => s.transform.position.y).OrderBy(y => y));
+        Scene.Frames(10);
+        Assert.All(shots, s => Assert.True(s.transform.position.x > 590f));   // 1200 a second to the right
+        Assert.Empty(World.Errors);
+    }
 }
