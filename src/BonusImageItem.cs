@@ -94,6 +94,7 @@ public class BonusImageItem : MonoBehaviour
             {
                 BonusImageControl.Image8Count++;
             }
+            PlayerPrefs.SetInt("BICount" + OpenStageNumber, PlayerPrefs.GetInt("BICount" + OpenStageNumber) + 1);
             Destroy(gameObject);
             Instantiate(GetSound, transform.position, transform.rotation);
         }

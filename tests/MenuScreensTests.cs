@@ -1,5 +1,6 @@
 using Host;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // Jobs 2 to 7: the title menu, game setup, config, music room, bonus gallery and another story select.
@@ -269,6 +270,30 @@ public class MenuScreensTests
         Scene.Tap(KeyCode.LeftArrow);
         Assert.Equal(1, scene.Get<BonusImageControl>("Gallery").BtnCount);
         Assert.Empty(World.Errors);
+    }
+
+    [Fact]
+    public void PickUpsAfterTheGalleryHasBeenOpenedAddToTheSavedCount()
+    {
+        string prefs = Fresh.PrefsFile();
+        Scene scene = new Scene(prefs);
+        PlayerPrefs.SetInt("BICount1", 0);                                     // as the gallery leaves them
+        PlayerPrefs.SetInt("BICount3", 4);
+        scene.Add("Player:Collider2D(60)");
+        scene.Set("Player.tag=Player");
+        for (int i = 0; i < 2; i++)
+        {
+            scene.Add("Bonus" + i + ":BonusImageItem,Collider2D(10)");
+            scene.Set("Bonus" + i + ".BonusImageItem.OpenStageNumber=3");
+        }
+        scene.Start();
+        Scene.Frames(2);
+
+        scene = new Scene(prefs);
+        scene.Add("Gallery:BonusImageControl");
+        scene.Start();
+        Scene.Frames(1);
+        Assert.Equal("6 / 7", scene.Get<Text>("Image3CountText").text);
     }
 
     [Fact]
