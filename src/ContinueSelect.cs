@@ -23,6 +23,8 @@ public class ContinueSelect : MonoBehaviour
 
     public GameObject ContinueMenu_J;
 
+    public GameObject ContinueMenu_E;
+
     public Image ContinuePanel;
     public static int BtnCount = 1;
 
@@ -159,6 +161,11 @@ public class ContinueSelect : MonoBehaviour
         if(Icon4.BtnCount4 == 2)
         {
             ContinueMenu_J.SetActive(false);
+        }
+
+        if(Icon4.BtnCount4 == 3)
+        {
+            ContinueMenu_E.SetActive(false);
         }
         FinalCount.AllContinuedCount2 += 1;
         Movable = true;

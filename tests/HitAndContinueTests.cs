@@ -71,6 +71,26 @@ public class HitAndContinueTests
     }
 
     [Fact]
+    public void InEnglishYesClosesTheMenuSoALaterZContinuesNoMore()
+    {
+        Player_Life_State.Life = 0;
+        Scene scene = Stage(countType: true, language: 3);
+        scene.Add("ContinueMenu_E:ContinueSelect");
+        scene.Start();
+
+        Scene.Frames(70);
+        Assert.True(scene.Find("ContinueMenu_E").activeSelf);
+        Scene.Tap(KeyCode.Z);
+        Scene.Frames(60);
+        Assert.False(scene.Find("ContinueMenu_E").activeSelf);
+        Player_Score_State_Normal.Score2 = 500;
+        Scene.Tap(KeyCode.Z);                                                   // the fire key in play
+        Scene.Frames(60);
+        Assert.Equal(1, FinalCount.AllContinuedCount2);
+        Assert.Equal(500f, Player_Score_State_Normal.Score2);
+    }
+
+    [Fact]
     public void AsAGaugeABulletCostsEnemyDamageTan1OfTheHP()
     {
         Player_Life_State.Life = 5;
