@@ -19,6 +19,7 @@ public class DaylightOrNightSky : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
+        NightOn = false;
         RandomNumber = Random.Range(1, 100);
 
         if(PlayerPrefs.HasKey("FixValue"))
@@ -65,7 +66,7 @@ public class DaylightOrNightSky : MonoBehaviour
                 PlayerPrefs.Save();
                 fixValueIncreaseTime = false;
             }
-            if(NightSkyFixValue < 100)
+            if(NightSkyFixValue < 100 && resetFixValue == true)
             {
                 NightOn = false;
             }

@@ -42,6 +42,26 @@ public class MenuScreensTests
     }
 
     [Fact]
+    public void TheVisitThatBringsFixValueTo100StaysNightAndTheNextVisitIsDay()
+    {
+        string prefs = Fresh.PrefsFile();
+        Scene scene = new Scene(prefs);
+        PlayerPrefs.SetInt("FixValue", 99);
+        scene.Add("Sky:DaylightOrNightSky");
+        scene.Start();
+        Scene.Frames(60);
+        Assert.True(scene.Find("NightSky").activeSelf && !scene.Find("Daylight").activeSelf);
+        Assert.Equal(0, PlayerPrefs.GetInt("FixValue"));
+
+        scene = new Scene(prefs);
+        scene.Add("Sky:DaylightOrNightSky");
+        scene.Start();
+        Scene.Frames(2);
+        Assert.True(!scene.Find("NightSky").activeSelf && scene.Find("Daylight").activeSelf);
+        Assert.Equal(1, PlayerPrefs.GetInt("FixValue"));
+    }
+
+    [Fact]
     public void IdleTitleStartsTheDemoAfter30SecondsCountedFromTheLastKey()
     {
         Scene scene = Title();
