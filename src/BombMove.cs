@@ -4,6 +4,7 @@ using System.Collections;
 public class BombMove : MonoBehaviour
 {
     public float YSpeed = 0;
+    private bool inShield = false;
 
     void Update()
     {
@@ -24,28 +25,37 @@ public class BombMove : MonoBehaviour
 
     private void OnTriggerStay2D(Collider2D collision)
     {
+        if (collision.CompareTag("BossShield") && !inShield)
+        {
+            inShield = true;
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+        }
+    }
+
+    private void OnTriggerExit2D(Collider2D collision)
+    {
         if (collision.CompareTag("BossShield"))
         {
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
-            BubblePiece_Pool.instance.GetBullet2(transform.position, Quaternion.identity);
+            inShield = false;
         }
     }
 }
