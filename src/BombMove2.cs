@@ -4,6 +4,7 @@ using System.Collections;
 public class BombMove2 : MonoBehaviour
 {
     public float YSpeed = 0;
+    private bool shieldBurst = false;
 
     void Update()
     {
@@ -24,8 +25,9 @@ public class BombMove2 : MonoBehaviour
 
     private void OnTriggerStay2D(Collider2D collision)
     {
-        if (collision.CompareTag("BossShield"))
+        if (!shieldBurst && collision.CompareTag("BossShield"))
         {
+            shieldBurst = true;
             BubblePiece_Pool.instance.GetBullet3(transform.position, Quaternion.identity);
             BubblePiece_Pool.instance.GetBullet3(transform.position, Quaternion.identity);
             BubblePiece_Pool.instance.GetBullet3(transform.position, Quaternion.identity);
