@@ -42,5 +42,7 @@ public class Bomb_Menu : MonoBehaviour
                 Blink = true;
             }
         }
+
+        BombCount.color = new Color(BombCount.color.r, BombCount.color.g, BombCount.color.b, AlphaValue / 255f);
     }
 }
