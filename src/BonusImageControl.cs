@@ -19,6 +19,7 @@ public class BonusImageControl : MonoBehaviour
     public bool PressLeft = true;
     public bool PressRight = true;
     public float MovingDelay = 1f;
+    private float MovingDelayRight = 1f;
 
     public Transform Point0;
     public Transform Point1;
@@ -359,7 +360,7 @@ public class BonusImageControl : MonoBehaviour
         {
             ArrowLeft.color = new Color32(0, 0, 0, 0);
             PressLeft = true;
-            MovingDelay = 0f;
+            MovingDelay = 1f;
         }
 
         //오른쪽 방향키가 눌리면
@@ -381,10 +382,10 @@ public class BonusImageControl : MonoBehaviour
             if ((PressRight == false))
             {
                 ArrowRight.color = new Color32(255, 0, 0, 255);
-                MovingDelay -= Time.deltaTime;
-                if (MovingDelay <= 0f)
+                MovingDelayRight -= Time.deltaTime;
+                if (MovingDelayRight <= 0f)
                 {
-                    MovingDelay = 1f;
+                    MovingDelayRight = 1f;
                     PressRight = true;
                 }
             }
@@ -397,7 +398,7 @@ public class BonusImageControl : MonoBehaviour
         {
             ArrowRight.color = new Color32(0, 0, 0, 0);
             PressRight = true;
-            MovingDelay = 0f;
+            MovingDelayRight = 1f;
         }
 
         Image1CountText_Main.text = "Stage 1 : " + Image1Count.ToString() + " / " + Image1UnlockCount.ToString();

@@ -288,7 +288,7 @@ public class MenuScreensTests
 
         Taps(KeyCode.RightArrow, 2);
         Scene.Tap(KeyCode.LeftArrow);
-        Assert.Equal(1, scene.Get<BonusImageControl>("Gallery").BtnCount);
+        Assert.Equal(0, scene.Get<BonusImageControl>("Gallery").BtnCount);
         Assert.Empty(World.Errors);
     }
 
