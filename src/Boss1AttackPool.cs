@@ -83,7 +83,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet = Instantiate(Tan1);
             Bullet.transform.parent = transform;
             Bullet.SetActive(false);
-            Bullets1.Add(Tan1);
+            Bullets1.Add(Bullet);
         }
     }
     void CreateBullets1_2(int BulletCount1_2)
@@ -93,7 +93,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet1_2 = Instantiate(Tan1_2);
             Bullet1_2.transform.parent = transform;
             Bullet1_2.SetActive(false);
-            Bullets1_2.Add(Tan1_2);
+            Bullets1_2.Add(Bullet1_2);
         }
     }
     void CreateBullets1_3(int BulletCount1_3)
@@ -103,7 +103,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet1_3 = Instantiate(Tan1_3);
             Bullet1_3.transform.parent = transform;
             Bullet1_3.SetActive(false);
-            Bullets1_3.Add(Tan1_3);
+            Bullets1_3.Add(Bullet1_3);
         }
     }
     void CreateBullets1_4(int BulletCount1_4)
@@ -113,7 +113,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet1_4 = Instantiate(Tan1_4);
             Bullet1_4.transform.parent = transform;
             Bullet1_4.SetActive(false);
-            Bullets1_4.Add(Tan1_4);
+            Bullets1_4.Add(Bullet1_4);
         }
     }
 
@@ -124,7 +124,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet2 = Instantiate(Tan2);
             Bullet2.transform.parent = transform;
             Bullet2.SetActive(false);
-            Bullets2.Add(Tan2);
+            Bullets2.Add(Bullet2);
         }
     }
     void CreateBullets2_2(int BulletCount2_2)
@@ -134,7 +134,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet2_2 = Instantiate(Tan2_2);
             Bullet2_2.transform.parent = transform;
             Bullet2_2.SetActive(false);
-            Bullets2_2.Add(Tan2_2);
+            Bullets2_2.Add(Bullet2_2);
         }
     }
     void CreateBullets2_3(int BulletCount2_3)
@@ -144,7 +144,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet2_3 = Instantiate(Tan2_3);
             Bullet2_3.transform.parent = transform;
             Bullet2_3.SetActive(false);
-            Bullets2_3.Add(Tan2_3);
+            Bullets2_3.Add(Bullet2_3);
         }
     }
     void CreateBullets2_4(int BulletCount2_4)
@@ -154,7 +154,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet2_4 = Instantiate(Tan2_4);
             Bullet2_4.transform.parent = transform;
             Bullet2_4.SetActive(false);
-            Bullets2_4.Add(Tan2_4);
+            Bullets2_4.Add(Bullet2_4);
         }
     }
     void CreateBullets2_5(int BulletCount2_5)
@@ -164,7 +164,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet2_5 = Instantiate(Tan2_5);
             Bullet2_5.transform.parent = transform;
             Bullet2_5.SetActive(false);
-            Bullets2_5.Add(Tan2_5);
+            Bullets2_5.Add(Bullet2_5);
         }
     }
 
@@ -175,7 +175,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet3 = Instantiate(Tan3);
             Bullet3.transform.parent = transform;
             Bullet3.SetActive(false);
-            Bullets3.Add(Tan3);
+            Bullets3.Add(Bullet3);
         }
     }
     void CreateBullets3_2(int BulletCount3_2)
@@ -185,7 +185,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet3_2 = Instantiate(Tan3_2);
             Bullet3_2.transform.parent = transform;
             Bullet3_2.SetActive(false);
-            Bullets3_2.Add(Tan3_2);
+            Bullets3_2.Add(Bullet3_2);
         }
     }
     void CreateBullets3_3(int BulletCount3_3)
@@ -195,7 +195,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet3_3 = Instantiate(Tan3_3);
             Bullet3_3.transform.parent = transform;
             Bullet3_3.SetActive(false);
-            Bullets3_3.Add(Tan3_3);
+            Bullets3_3.Add(Bullet3_3);
         }
     }
     void CreateBullets3_4(int BulletCount3_4)
@@ -205,7 +205,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet3_4 = Instantiate(Tan3_4);
             Bullet3_4.transform.parent = transform;
             Bullet3_4.SetActive(false);
-            Bullets3_4.Add(Tan3_4);
+            Bullets3_4.Add(Bullet3_4);
         }
     }
     void CreateBullets3_5(int BulletCount3_5)
@@ -215,7 +215,7 @@ public class Boss1AttackPool : MonoBehaviour
             GameObject Bullet3_5 = Instantiate(Tan3_5);
             Bullet3_5.transform.parent = transform;
             Bullet3_5.SetActive(false);
-            Bullets3_5.Add(Tan3_5);
+            Bullets3_5.Add(Bullet3_5);
         }
     }
 
