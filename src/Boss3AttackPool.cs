@@ -97,7 +97,7 @@ public class Boss3AttackPool : MonoBehaviour
             // with the pool object and is destroyed with it.
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets1.Add(Tan1);
+            Bullets1.Add(copy);
         }
     }
     /// <summary>
@@ -111,7 +111,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan1_2);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets1_2.Add(Tan1_2);
+            Bullets1_2.Add(copy);
         }
     }
     /// <summary>
@@ -125,7 +125,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan1_3);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets1_3.Add(Tan1_3);
+            Bullets1_3.Add(copy);
         }
     }
     /// <summary>
@@ -138,7 +138,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan1_4);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets1_4.Add(Tan1_4);
+            Bullets1_4.Add(copy);
         }
     }
     /// <summary>
@@ -151,7 +151,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan1_5);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets1_5.Add(Tan1_5);
+            Bullets1_5.Add(copy);
         }
     }
     /// <summary>
@@ -164,7 +164,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan1_6);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets1_6.Add(Tan1_6);
+            Bullets1_6.Add(copy);
         }
     }
 
@@ -179,7 +179,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan2);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets2.Add(Tan2);
+            Bullets2.Add(copy);
         }
     }
     /// <summary>
@@ -192,7 +192,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan2_2);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets2_2.Add(Tan2_2);
+            Bullets2_2.Add(copy);
         }
     }
     /// <summary>
@@ -205,7 +205,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan2_3);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets2_3.Add(Tan2_3);
+            Bullets2_3.Add(copy);
         }
     }
     /// <summary>
@@ -218,7 +218,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan2_4);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets2_4.Add(Tan2_4);
+            Bullets2_4.Add(copy);
         }
     }
     /// <summary>
@@ -231,7 +231,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan2_5);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets2_5.Add(Tan2_5);
+            Bullets2_5.Add(copy);
         }
     }
     /// <summary>
@@ -244,7 +244,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan2_6);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets2_6.Add(Tan2_6);
+            Bullets2_6.Add(copy);
         }
     }
 
@@ -258,7 +258,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan3);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets3.Add(Tan3);
+            Bullets3.Add(copy);
         }
     }
     /// <summary>
@@ -271,7 +271,7 @@ public class Boss3AttackPool : MonoBehaviour
             var copy = Instantiate(Tan3_2);
             copy.transform.parent = transform;
             copy.SetActive(false);
-            Bullets3_2.Add(Tan3);
+            Bullets3_2.Add(copy);
         }
     }
 
