@@ -121,6 +121,8 @@ public class BossesBody : MonoBehaviour
 
             _1Phase = false;
             _2Phase = true;
+            _3Phase = true;
+            _4Phase = true;
         }
 
         if (BossAppearStage == 2)
@@ -144,6 +146,8 @@ public class BossesBody : MonoBehaviour
 
             _1Phase = false;
             _2Phase = true;
+            _3Phase = true;
+            _4Phase = true;
         }
 
 
@@ -169,6 +173,7 @@ public class BossesBody : MonoBehaviour
             _1Phase = false;
             _2Phase = true;
             _3Phase = true;
+            _4Phase = true;
         }
 
         if (BossAppearStage == 4)
@@ -194,6 +199,7 @@ public class BossesBody : MonoBehaviour
             _1Phase = false;
             _2Phase = true;
             _3Phase = true;
+            _4Phase = true;
         }
 
         if (BossAppearStage == 5)
@@ -218,6 +224,7 @@ public class BossesBody : MonoBehaviour
             _1Phase = false;
             _2Phase = true;
             _3Phase = true;
+            _4Phase = true;
         }
 
 
@@ -298,6 +305,8 @@ public class BossesBody : MonoBehaviour
 
             _1Phase = false;
             _2Phase = true;
+            _3Phase = true;
+            _4Phase = true;
         }
 
         boss.transform.localScale = new Vector3(50.0f, 50.0f, 1);
@@ -362,6 +371,9 @@ public class BossesBody : MonoBehaviour
         {
             _1PhaseHP = _8BossHP_BR;
             _2PhaseHP = _8BossHP_BR;
+            _3PhaseHP = 0;
+            _4PhaseHP = 0;
+            OnlyStage8Phase2WaitTime = 4.0f;
         }
 
 
@@ -385,7 +397,7 @@ public class BossesBody : MonoBehaviour
         {
             MaxHP = _1PhaseHP + _2PhaseHP;
         }
-            MaxHP = NowHP;
+            NowHP = MaxHP;
     }
 
     // Update is called once per frame
@@ -775,6 +787,7 @@ public class BossesBody : MonoBehaviour
 
                     Instantiate(Destroyed, AttackedPoint.position, Quaternion.identity);
                     Instantiate(TanDeleter, AttackedPoint.position, Quaternion.identity);
+                    StartCoroutine("BossClearAddScore");
                     Instantiate(BossImage7_OpenItem, AttackedPoint.position, Quaternion.identity);
                 }
             }
@@ -857,7 +870,7 @@ public class BossesBody : MonoBehaviour
 
     private void OnTriggerStay2D(Collider2D collision)
     {
-        if (collision.CompareTag("BombContinuingDamage") == true)
+        if (collision.CompareTag("BombContinuingDamage") == true && isHitTime == true && isLive == true)
         {
             DealingTime_CDOnly -= Time.deltaTime;
          
