@@ -107,6 +107,8 @@ public class BossesBody_Common : MonoBehaviour
 
             _1Phase = false;//1面ボス第1形態alive
             _2Phase = true;
+            _3Phase = true;
+            _4Phase = true;
         }
         if (BossAppearStage == 2)
         {
@@ -130,6 +132,8 @@ public class BossesBody_Common : MonoBehaviour
 
             _1Phase = false;//2面ボス第1形態alive
             _2Phase = true;
+            _3Phase = true;
+            _4Phase = true;
         }
         if (BossAppearStage == 3)
         {
@@ -154,6 +158,7 @@ public class BossesBody_Common : MonoBehaviour
             _1Phase = false;//3面ボス第1形態alive
             _2Phase = true;
             _3Phase = true;
+            _4Phase = true;
         }
         if (BossAppearStage == 4)
         {
@@ -178,6 +183,7 @@ public class BossesBody_Common : MonoBehaviour
             _1Phase = false;//4面ボス第1形態alive
             _2Phase = true;
             _3Phase = true;
+            _4Phase = true;
         }
         if (BossAppearStage == 5)
         {
@@ -202,6 +208,7 @@ public class BossesBody_Common : MonoBehaviour
             _1Phase = false;//5面ボス第1形態alive
             _2Phase = true;
             _3Phase = true;
+            _4Phase = true;
         }
         if (BossAppearStage == 6)
         {
@@ -275,6 +282,9 @@ public class BossesBody_Common : MonoBehaviour
 
             _1Phase = false;//8面ボス第1形態alive
             _2Phase = true;
+            _3Phase = true;
+            _4Phase = true;
+            OnlyStage8Phase2WaitTime = 4.0f;
         }
 
         boss.transform.localScale = new Vector3(50, 50, 1);
@@ -334,6 +344,8 @@ public class BossesBody_Common : MonoBehaviour
         {
             _1PhaseHP = _8BossHP;
             _2PhaseHP = _8BossHP;
+            _3PhaseHP = 0;
+            _4PhaseHP = 0;
         }
 
         render = GetComponent<SpriteRenderer>();
@@ -676,7 +688,7 @@ public class BossesBody_Common : MonoBehaviour
 
     void OnTriggerStay2D(Collider2D collision)
     {
-        if (collision.CompareTag("BombContinuingDamage"))
+        if (collision.CompareTag("BombContinuingDamage") && isHitTime && isLive)
         {
             DealingTime_CDOnly -= Time.deltaTime;
             if (DealingTime_CDOnly <= 0.0f)

@@ -85,6 +85,20 @@ public class BossFightTests
     }
 
     [Fact]
+    public void APhaseLeftOpenByAnEarlierFightTakesNoDamageFromTheNextBoss()
+    {
+        BossesBody_Common._3Phase = false;                                      // a stage 3 fight left in its third form
+        Stage1();
+        Scene.Tap(KeyCode.C);
+        Scene.Frames(420);
+        FireAtTheBoss();
+        Assert.True(BossesBody_Common._1Phase && BossesBody_Common._2Phase);
+        Assert.Equal(0, BossesBody_Common._1PhaseHP + BossesBody_Common._2PhaseHP);
+        Assert.Equal(0, BossesBody_Common._3PhaseHP);
+        Assert.Empty(World.Errors);
+    }
+
+    [Fact]
     public void Stage1TalkFightAndClearAddTheBonusAndGoToStage2()
     {
         Scene scene = Stage1();
