@@ -21,6 +21,7 @@ public class CameraZoomInOut : MonoBehaviour
         if(Input.GetKey(KeyCode.C))
         {
             isZoom = true;
+            ZoomInContinueTime = 3;
         }
         if (isZoom == false)
             ZoomInContinueTime -= Time.deltaTime;
