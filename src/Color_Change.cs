@@ -28,7 +28,7 @@ public class Color_Change : MonoBehaviour
         {
             if (Switch == true)
             {
-                R_Value += R_Value2;
+                R_Value = (byte)System.Math.Min(255, R_Value + R_Value2);
 
                 if (R_Value >= 255)
                 {
@@ -52,7 +52,7 @@ public class Color_Change : MonoBehaviour
         {
             if (Switch == true)
             {
-                G_Value += G_Value2;
+                G_Value = (byte)System.Math.Min(255, G_Value + G_Value2);
 
                 if (G_Value >= 255)
                 {
@@ -77,7 +77,7 @@ public class Color_Change : MonoBehaviour
 
             if (Switch == true)
             {
-                B_Value += B_Value2;
+                B_Value = (byte)System.Math.Min(255, B_Value + B_Value2);
 
                 if (B_Value >= 255)
                 {
@@ -101,7 +101,7 @@ public class Color_Change : MonoBehaviour
         {
             if (Switch == true)
             {
-                A_Value += A_Value2;
+                A_Value = (byte)System.Math.Min(255, A_Value + A_Value2);
 
                 if (A_Value >= 255)
                 {
