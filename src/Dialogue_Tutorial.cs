@@ -113,6 +113,7 @@ public class Dialogue_Tutorial : MonoBehaviour
            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("Choice").gameObject.SetActive(false);
 
         StopCoroutine("TextScroll");
+        isTyping = false;
     }
     private void ReadyDialogue()
     {
@@ -197,7 +198,7 @@ public class Dialogue_Tutorial : MonoBehaviour
                   theImage.sprite = IFile[currentLine];
                 
                 theName.text = NtextLines[currentLine];
-                StartCoroutine(TextScroll(DtextLines[currentLine])); 
+                StartCoroutine("TextScroll"); 
                 
                 if(currentLine < 9)
                 talkingSound.Play();
@@ -270,8 +271,9 @@ public class Dialogue_Tutorial : MonoBehaviour
         }
     }
 
-    private IEnumerator TextScroll(string lineOfText) //lineOfText의 매개값은 DtextLines[currentLine]의 값
+    private IEnumerator TextScroll()
     {
+        string lineOfText = DtextLines[currentLine];
         int letter = 0;
         theDialogue.text = "";
         isTyping = true;
@@ -313,6 +315,7 @@ public class Dialogue_Tutorial : MonoBehaviour
     {
         if(nextbutton == false)
         {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("nextButton").gameObject.SetActive(true);
             nextbutton = true;
         }
     }

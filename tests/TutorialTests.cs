@@ -40,6 +40,7 @@ public class TutorialTests
     {
         Scene scene = Fresh.Scene();
         scene.Add("UI/Canvas/TextBox:Dialogue_Tutorial");
+        scene.Add("UI/Canvas/TextBox/Button/nextButton");
         scene.Set("TextBox.Dialogue_Tutorial.NtextLines=1|2|3|4|5|6|7|8|9|");
         scene.Set("TextBox.Dialogue_Tutorial.DtextLines=1|2|3|4|5|6|7|8|9|");
         scene.Add("Tutorial:TutorialNoticeNumber");
