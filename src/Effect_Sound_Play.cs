@@ -3,6 +3,7 @@ using UnityEngine;
 public class Effect_Sound_Play : MonoBehaviour
 {
     AudioSource EffectAudio;
+    bool played;
     public AudioClip EffectSound;
 
     // Start is called before the first frame update
@@ -17,9 +18,10 @@ public class Effect_Sound_Play : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if(Icon4.BtnCount3 == 1)
+        if(Icon4.BtnCount3 == 1 && !played)
         {
             EffectAudio.Play();
+            played = true;
         }
 
         if (Icon4.BtnCount3 == 2)
