@@ -64,7 +64,7 @@ public class FieldToBoss : MonoBehaviour
 
         if (BossesBody_Common._6BossClearOnOff == false && BossesAttack_Common._6BossMainAttackState == true)
         {
-            FieldEndTime = 100f;
+            FieldEndTime = 250f;
             AlphaValue = 255;
         }
 
