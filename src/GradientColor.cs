@@ -62,6 +62,7 @@ public class GradientColor : BaseMeshEffect
 
     private void Update()
     {
+        float oldAlpha = AlphaValue, oldAlpha2 = AlphaValue2;
         if (Type == 1)
         {
             if (!Player_UI_OnOff.PlayerPositioning)
@@ -86,6 +87,12 @@ public class GradientColor : BaseMeshEffect
             {
             AlphaValue2 = 1f;
             }
+        }
+
+        if (oldAlpha != AlphaValue || oldAlpha2 != AlphaValue2)
+        {
+            Graphic g = GetComponent<Graphic>();
+            g.color = new Color(g.color.r, g.color.g, g.color.b, Type == 1 ? AlphaValue : AlphaValue2);
         }
     }
 }
