@@ -9,20 +9,34 @@ public class HalfFade : MonoBehaviour
     public Image fade1;
     private float fades = 0f;
     private float time = 0f;
+    private bool running = false;
     void Update()
     {
-        StartCoroutine("fadeinout");
+        if (!running)
+        {
+            StartCoroutine("fadeinout");
+        }
+    }
+
+    void OnEnable()
+    {
+        running = false;
     }
 
     IEnumerator fadeinout()
     {
+        running = true;
         time += Time.deltaTime;
 
         if (fades < 1f && time <= 0.9f)
         {
-            fades += 0.02f;
-            fade.color = new Color(50, 50, 50, fades / 2);
-            fade1.color = new Color(50, 50, 50, fades / 2);
+            while (fades < 1f)
+            {
+                fades += 0.02f;
+                fade.color = new Color(50, 50, 50, fades / 2);
+                fade1.color = new Color(50, 50, 50, fades / 2);
+                yield return null;
+            }
             time = 0.5f;
             yield return new WaitForSeconds(2);
 
@@ -30,12 +44,17 @@ public class HalfFade : MonoBehaviour
 
             if (fades > 0f && time >= 0.1f)
             {
-                fades -= 0.02f;
-                fade.color = new Color(50, 50, 50, fades);
-                fade1.color = new Color(50, 50, 50, fades);
+                while (fades > 0f)
+                {
+                    fades -= 0.02f;
+                    fade.color = new Color(50, 50, 50, fades);
+                    fade1.color = new Color(50, 50, 50, fades);
+                    yield return null;
+                }
                 time = 0.5f;
             }
         }
+        running = false;
 
     }
 }
