@@ -34,7 +34,7 @@ public class HomingBombShadow : MonoBehaviour
     {
 
         AlphaValue -= 3;
-        ScaleValue -= 4;
+        ScaleValue = System.Math.Max(ScaleValue - 4f, 0f);
        
 
         ///Á¦½ÃÇÑ AlphaValue°¡ 0¿¡ °¡±îÃçÁö¸é ¼öÇà µÇ´Â ¿ìÇö¹®
