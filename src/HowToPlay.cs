@@ -43,7 +43,7 @@ public class HowToPlay : MonoBehaviour
         }
 
         //アルファ値の変更
-        if (Switch == true)
+        if (Switch == true && AlphaValue < 250)
         {
             AlphaValue += 3;
         }
