@@ -324,7 +324,7 @@ public class Icon : MonoBehaviour
     void Update()
     {
         //変数演算
-        if (Switch == true)
+        if (Switch == true && AlphaValue < 250)
         {
             AlphaValue += 5;
         }
@@ -370,7 +370,7 @@ public class Icon : MonoBehaviour
             }
         }
 
-        if (Main_Timer.timer >= 30.0f)
+        if (Main_Timer.timer >= 30.0f && Select == true)
         {
             StartCoroutine("Waiting0");
         }
