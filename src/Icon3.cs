@@ -337,7 +337,7 @@ public class Icon3 : MonoBehaviour
     {
         //Alpha값 변경 
 
-        if (Switch == true)
+        if (Switch == true && AlphaValue < 252)
         {
             AlphaValue = AlphaValue += 3;
         }
@@ -900,7 +900,7 @@ public class Icon3 : MonoBehaviour
 
         if (Select2Done == true && SelectStep == 2)
         {
-            if (Input.GetKeyUp(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape))
+            if (SelectDelayOnOff == true && (Input.GetKeyUp(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape)))
             {
                 _1BtnCount = 1;
                 Convert11 = true;
@@ -1245,7 +1245,7 @@ public class Icon3 : MonoBehaviour
 
         if (Select3Done == true && SelectStep == 3)
         {
-            if (Input.GetKeyUp(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape))
+            if (SelectDelayOnOff == true && (Input.GetKeyUp(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape)))
             {
                 _2BtnCount = 1;
                 Convert21 = true;
@@ -1723,7 +1723,7 @@ public class Icon3 : MonoBehaviour
 
         if (Select4Done == true && SelectStep == 4)
         {
-            if (Input.GetKeyUp(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape))
+            if (SelectDelayOnOff == true && (Input.GetKeyUp(KeyCode.X) || Input.GetKeyUp(KeyCode.Escape)))
             {
                 _3BtnCount = 1;
                 Convert31 = true;
@@ -2153,7 +2153,7 @@ public class Icon3 : MonoBehaviour
 
     public IEnumerator StartGameBR()
     {
-        Select3Done = false;
+        Select4Done = false;
         SceneLoadingEffect.LoadingOnOff = false;
         yield return new WaitForSeconds(SelectDelay);
         SceneManager.LoadSceneAsync("Stage 1(BR)");
@@ -2161,7 +2161,7 @@ public class Icon3 : MonoBehaviour
 
     public IEnumerator StartGame()
     {
-        Select4Done = false;
+        Select5Done = false;
         SceneLoadingEffect.LoadingOnOff = false;
         yield return new WaitForSeconds(SelectDelay);
         SceneManager.LoadSceneAsync("Stage 1");
@@ -2169,7 +2169,7 @@ public class Icon3 : MonoBehaviour
 
     public IEnumerator StartTutorial()
     {
-        Select4Done = false;
+        Select5Done = false;
         SceneLoadingEffect.LoadingOnOff = false;
         yield return new WaitForSeconds(SelectDelay);
         SceneManager.LoadSceneAsync("Stage 0");

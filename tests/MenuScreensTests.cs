@@ -127,6 +127,22 @@ public class MenuScreensTests
     }
 
     [Fact]
+    public void BackWhileTheStageLoadsKeepsTheChoices()
+    {
+        GameSelect();
+        Choose(KeyCode.Z);
+        Choose(KeyCode.Z);
+        Choose(KeyCode.Z);
+        Choose(KeyCode.Z);
+        Scene.Tap(KeyCode.Z);
+        Scene.Tap(KeyCode.X);
+        Assert.Equal(5, Icon3.SelectStep);
+        Assert.False(Icon3.Convert41);
+        Scene.Frames(65);
+        Assert.Equal(new[] { "Stage 1" }, World.ScenesRequested);
+    }
+
+    [Fact]
     public void TutorialRowStartsStage0()
     {
         GameSelect();
