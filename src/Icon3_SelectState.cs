@@ -60,7 +60,7 @@ public class Icon3_SelectState : MonoBehaviour
 
     void Update()
     {
-        if (Switch)
+        if (Switch && AlphaValue < 252)
         { AlphaValue += 3; }
         if (AlphaValue >= 252)
         { Switch = false; }
