@@ -113,6 +113,10 @@ public class Icon4 : MonoBehaviour
 
             BGMVolume = PlayerPrefs.GetFloat("BGMValue", BGM);
             EffectSoundVolume = PlayerPrefs.GetFloat("EffectSoundValue", Effect);
+            BGMRealVolume = BGMVolume * 0.1f;
+            EffectSoundRealVolume = EffectSoundVolume * 0.1f;
+            BGMGauge.value = BGMVolume;
+            EffectGauge.value = EffectSoundVolume;
             PlayerPrefs.Save();
         }
     }
@@ -221,7 +225,7 @@ public class Icon4 : MonoBehaviour
 
     void Update()
     {
-        if (Switch == true) // Alpha softly blinking
+        if (Switch == true && AlphaValue < 250) // Alpha softly blinking
         {
             AlphaValue += 5;
         }
@@ -408,7 +412,7 @@ public class Icon4 : MonoBehaviour
             if (Input.GetKeyUp(KeyCode.LeftArrow))
             {
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume - 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
                 BtnCount4 -= 1;
                 if (BtnCount4 <= 1)
                 {
@@ -419,7 +423,7 @@ public class Icon4 : MonoBehaviour
             if (Input.GetKeyUp(KeyCode.RightArrow))
             {
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume + 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
                 BtnCount4 += 1;
                 if (BtnCount4 >= 3)
                 {
@@ -480,7 +484,7 @@ public class Icon4 : MonoBehaviour
             if (Input.GetKeyUp(KeyCode.LeftArrow))
             {
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume - 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
 
                 BtnCount5 = 1;
 
@@ -489,7 +493,7 @@ public class Icon4 : MonoBehaviour
             if (Input.GetKeyUp(KeyCode.RightArrow))
             {
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume + 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
 
                 BtnCount5 = 2;
 
@@ -560,7 +564,7 @@ public class Icon4 : MonoBehaviour
                     WindowSizeSelectRightArrow.gameObject.SetActive(true);
                 }
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume - 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
             }
             if(BtnCount6 == 2 || BtnCount6 == 3)
             {
@@ -579,7 +583,7 @@ public class Icon4 : MonoBehaviour
                     WindowSizeSelectRightArrow.gameObject.SetActive(false);
                 }
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume + 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
             }
 
             if (BtnCount6 == 1)
@@ -657,7 +661,7 @@ public class Icon4 : MonoBehaviour
             if (Input.GetKeyUp(KeyCode.LeftArrow))
             {
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume - 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
 
                 BtnCount7 = 1;
 
@@ -666,7 +670,7 @@ public class Icon4 : MonoBehaviour
             if (Input.GetKeyUp(KeyCode.RightArrow))
             {
                 Moveaudio.Play();
-                Moveaudio.volume = EffectSoundRealVolume + 0.1f;
+                Moveaudio.volume = EffectSoundRealVolume;
 
                 BtnCount7 = 2;
 
