@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class ItemGradient : MonoBehaviour
+public class ItemGradient : BaseMeshEffect
 {
     public Gradient GColor;
     public int Type = 1;
@@ -35,7 +35,7 @@ public class ItemGradient : MonoBehaviour
     public float MaxAlphaValue3 = 1f;
 
 
-    public void ModifyMesh(VertexHelper vh)
+    public override void ModifyMesh(VertexHelper vh)
     {
         List<UIVertex> vertices = new List<UIVertex>(); // 버텍스(점) 를 담는 리스트 생성
         // An empty stream makes the LINQ Min and Max below throw InvalidOperationException.
