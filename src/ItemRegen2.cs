@@ -1,6 +1,6 @@
 /*
  * Moves the object along its local down axis at MoveSpeed per second. It is destroyed once its
- * world y reaches DestroyYPos or higher.
+ * world y reaches DestroyYPos or lower.
  */
 using UnityEngine;
 
@@ -12,7 +12,7 @@ public class ItemRegen2 : MonoBehaviour
     void Update()
     {
         transform.Translate(Vector2.up * -MoveSpeed * Time.deltaTime);
-        if (transform.position.y >= DestroyYPos)
+        if (transform.position.y <= DestroyYPos)
         {
             Destroy(gameObject);
         }
