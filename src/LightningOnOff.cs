@@ -19,7 +19,7 @@ public class LightningOnOff : MonoBehaviour
     {
         if (Pause.Switch == false && Player_Life_State.Switch == false)
         {
-            if (Switch == true)
+            if (Switch == true && AlphaValue < 150)
             {
                 AlphaValue += 5;
             }
