@@ -11,7 +11,7 @@ public class NoticeAlpha : MonoBehaviour
     void Update()
     {
         // 투명도, 크기 변수 계산
-        if(Switch) { AlphaValue += 5; }
+        if(Switch && AlphaValue < 250) { AlphaValue += 5; }
         if(AlphaValue >= 250) { Switch = false; }
         if(!Switch) 
         { 
