@@ -15,7 +15,7 @@ public class Notice_Color_Alpha : MonoBehaviour
 	{
 		if(!Pause.Switch && !Player_Life_State.Switch)
 		{
-			if (Switch)
+			if (Switch && AlphaValue <= 250)
 			{
 				AlphaValue += 5;
 			}
