@@ -41,6 +41,7 @@ public class PauseTests
         Assert.True(menu.activeSelf);
         Assert.False(Player_Move.isLive);
         Assert.False(Player_Fire.isLive);
+        Assert.False(Player_SubWeapon_State.isLive);
         Vector3 at = player.transform.position;
         Scene.Frames(10, KeyCode.RightArrow);
         Assert.Equal(at, player.transform.position);
@@ -49,6 +50,7 @@ public class PauseTests
         Assert.False(Pause.Switch);
         Assert.Equal(1f, Time.timeScale);
         Assert.False(menu.activeSelf);
+        Assert.True(Player_SubWeapon_State.isLive);
         Scene.Frames(10, KeyCode.RightArrow);
         Assert.True(player.transform.position.x > at.x);
 
