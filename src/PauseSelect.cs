@@ -28,7 +28,10 @@ public class PauseSelect : MonoBehaviour
 	{
 		if (this.Switch)
 		{
-			this.AlphaValue += 4;
+			if (this.AlphaValue < 200)
+			{
+				this.AlphaValue += 4;
+			}
 		}
 		if (this.AlphaValue >= 200)
 		{
