@@ -55,7 +55,7 @@ public class Pause_Tutorial : MonoBehaviour
                 Player_Fire2.isLive = false;
                 Player_Move.isLive = false;
                 Player_Move2.isLive = false;
-                Player_SubWeapon_State.isLive = true;
+                Player_SubWeapon_State.isLive = false;
                 Player_Bomb_State.BombState = false;
                 Player_Bomb_State2.BombState = false;
                 Player_Weapon_State.IsFirePossible = false;
