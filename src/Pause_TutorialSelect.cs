@@ -17,7 +17,7 @@ public class Pause_TutorialSelect : MonoBehaviour
 
     void Update()
     {
-        if (AlphaSwitch)
+        if (AlphaSwitch && AlphaValue < 250)
         {
             AlphaValue += 4;
         }
