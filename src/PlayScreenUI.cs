@@ -30,6 +30,8 @@ public class PlayScreenUI : MonoBehaviour
             }
             if(PlayerPositioning == true)
             {
+                UIImage.color = new Color32(255, 255, 255, AlphaValue);
+
                 AlphaValue += 6;
 
                 if (AlphaValue >= MaxAlphaValue)
