@@ -161,6 +161,8 @@ public class Player_Bomb_State2 : MonoBehaviour
 
         //폭탄 지속시간 제한 코루틴 및 발사 코루틴 중단
         StopCoroutine("HitTime");
+        render.color = new Color32(255, 255, 255, 255);
+        isHitTime = true;
         StopCoroutine("BombFire");
     }
 
