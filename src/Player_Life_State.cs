@@ -368,8 +368,9 @@ public class Player_Life_State : MonoBehaviour
         }
         if (Icon3.Convert41 == false)
         {
-            if (Life < 0)
+            if (Life < 0 && isLive == true)
             {
+                isLive = false;
                 Switch = true;
                 StartCoroutine("ContinueSelectOn");
             }
@@ -377,8 +378,9 @@ public class Player_Life_State : MonoBehaviour
         
         if (Icon3.Convert42 == false)
         {
-            if (PlayerLifeValue <= 0)
+            if (PlayerLifeValue <= 0 && isLive == true)
             {
+                isLive = false;
                 Switch = true;
                 StartCoroutine("ContinueSelectOn");
             }
@@ -532,6 +534,7 @@ public class Player_Life_State : MonoBehaviour
         if (Life <= 5)
         {
             LifeUp.gameObject.SetActive(true);
+            LifeUp.CrossFadeAlpha(1f, 0f, false);
             LifeUp.CrossFadeAlpha(0f, 2.5f, false);
             yield return new WaitForSeconds(2.5f);
             LifeUp.gameObject.SetActive(false);

@@ -1,3 +1,4 @@
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -68,6 +69,28 @@ public class HitAndContinueTests
         Assert.Equal(1f, Time.timeScale);
         Assert.False(scene.Find("ContinueMenu_J").activeSelf);
         Assert.Empty(World.Errors);
+    }
+
+    [Fact]
+    public void CollidersTouchingBeforeTheFreezeOpenTheContinueOnce()
+    {
+        Player_Life_State.Life = 0;
+        Scene scene = Stage(countType: true, language: 1);
+        scene.Set("Tan.position=800,300");
+        scene.Set("Tan.Enemy_Move.Speed=0");
+        scene.Add("Junk:Collider2D(10)");
+        scene.Set("Junk.position=100,1100");
+        scene.Start();
+        Scene.Frames(3);
+        Assert.Equal(-1, Player_Life_State.Life);
+        Transform junk = scene.Find("Junk").transform;
+        junk.position = scene.Find("Player").transform.position;
+        Scene.Frames(3);
+        junk.position = new Vector3(100, 1100, 0);
+        Scene.Frames(3);
+        junk.position = scene.Find("Player").transform.position;
+        Scene.Frames(60);
+        Assert.Equal(1, World.Objects.Count(o => o.InScene && o.name == "ContinueTanDelete(Clone)"));
     }
 
     [Fact]
