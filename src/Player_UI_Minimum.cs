@@ -214,6 +214,11 @@ public class Player_UI_Minimum : MonoBehaviour {
 				}
 
 				if (Icon3.Convert12 == false) {
+					AlphaValue += 4;
+					if (AlphaValue >= 250)
+					{
+						AlphaValue = 250;
+					}
 					TimerValue.color = new Color32(255, 255, 255, (byte)AlphaValue);
 					TimerValue.text = "Bonus Time" + "\n" + string.Format("{0:F2}", BossTimer.timer);
 
