@@ -443,7 +443,7 @@ public class Player_UI_OnOff : MonoBehaviour
 
     void OnTriggerExit2D(Collider2D collision)
     {
-        if (collision.CompareTag("Player") || collision.CompareTag("Player(NoDamage)") && Player_Life_State.isHitTime == false)
+        if (collision.CompareTag("Player") || collision.CompareTag("Player(NoDamage)"))
         {
             if (Type == 1)
             {
