@@ -50,7 +50,7 @@ public class Rainbow_Color_Test : MonoBehaviour
 
         if(SwitchCount == 3)
         {
-            G_Value -= 4;
+            G_Value = (byte)System.Math.Max(G_Value - 4, 0);
             B_Value += 4;
 
             if(G_Value <= 1)
@@ -115,7 +115,7 @@ public class Rainbow_Color_Test : MonoBehaviour
         if (SwitchCount == 7)
         {
             R_Value += 4;
-            B_Value += 4;
+            B_Value = (byte)System.Math.Min(B_Value + 4, 255);
 
             if (R_Value >= 130)
             {
