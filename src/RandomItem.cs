@@ -14,7 +14,16 @@ public class RandomItem : MonoBehaviour
 
 	private void Update()
 	{
-		base.StartCoroutine("Bang");
+		if (!this.isBanging)
+		{
+			this.isBanging = true;
+			base.StartCoroutine(this.Bang());
+		}
+	}
+
+	private void OnEnable()
+	{
+		this.isBanging = false;
 	}
 
 	private IEnumerator Bang()
@@ -56,6 +65,7 @@ public class RandomItem : MonoBehaviour
 			}
 		}
 		this.Count5 = this.Count1 + this.Count2 + this.Count3;
+		this.isBanging = false;
 		yield break;
 	}
 
@@ -88,6 +98,8 @@ public class RandomItem : MonoBehaviour
 	public int Count5;
 
 	private AudioSource GetSound;
+
+	private bool isBanging;
 
 	public AudioClip GetAudio;
 }
