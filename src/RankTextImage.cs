@@ -53,6 +53,7 @@ public class RankTextImage : MonoBehaviour
 
         if (Icon3.Convert11 == false)
         {
+            bool higherRank = false;
             if (AfterClearSceneMove._8thStageClear_ResultOnly == false)
             {
                 if (Icon3.Convert21 == false && Player_Score_State_Easy.Score2 > 50000000 ||
@@ -69,6 +70,7 @@ public class RankTextImage : MonoBehaviour
                     }
 
                     RankNumber = 1;
+                    higherRank = true;
                 }
             }
 
@@ -87,6 +89,7 @@ public class RankTextImage : MonoBehaviour
 
                     }
                     RankNumber = 2;
+                    higherRank = true;
                 }
 
                 if (Icon3.Convert21 == false && Player_Score_State_Easy.Score2 > 30000000 && Player_Score_State_Easy.Score2 <= 40000000 ||
@@ -102,13 +105,14 @@ public class RankTextImage : MonoBehaviour
 
                     }
                     RankNumber = 3;
+                    higherRank = true;
                 }
             }
 
-            if (Icon3.Convert21 == false && Player_Score_State_Easy.Score2 > 20000000 ||
+            if (higherRank == false && (Icon3.Convert21 == false && Player_Score_State_Easy.Score2 > 20000000 ||
                Icon3.Convert22 == false && Player_Score_State_Normal.Score2 > 20000000 ||
                Icon3.Convert23 == false && Player_Score_State_Hard.Score2 > 20000000
-               )
+               ))
             {
                 if (RankAppearOnOff == true && RankAppearDelay <= 0f)
                 {
@@ -199,6 +203,7 @@ public class RankTextImage : MonoBehaviour
 
         if (Icon3.Convert12 == false)
         {
+            bool higherRank = false;
             if (AfterClearSceneMove._8thStageClear_ResultOnly == false)
             {
                 if (Icon3.Convert21 == false && Player_Score_State_Easy_BR.Score2 > 50000000 ||
@@ -215,6 +220,7 @@ public class RankTextImage : MonoBehaviour
                     }
 
                     RankNumber = 1;
+                    higherRank = true;
                 }
             }
 
@@ -233,6 +239,7 @@ public class RankTextImage : MonoBehaviour
 
                     }
                     RankNumber = 2;
+                    higherRank = true;
                 }
 
                 if (Icon3.Convert21 == false && Player_Score_State_Easy_BR.Score2 > 30000000 && Player_Score_State_Easy_BR.Score2 <= 40000000 ||
@@ -248,13 +255,14 @@ public class RankTextImage : MonoBehaviour
 
                     }
                     RankNumber = 3;
+                    higherRank = true;
                 }
             }
 
-            if (Icon3.Convert21 == false && Player_Score_State_Easy_BR.Score2 > 20000000 ||
+            if (higherRank == false && (Icon3.Convert21 == false && Player_Score_State_Easy_BR.Score2 > 20000000 ||
                Icon3.Convert22 == false && Player_Score_State_Normal_BR.Score2 > 20000000 ||
                Icon3.Convert23 == false && Player_Score_State_Hard_BR.Score2 > 20000000
-               )
+               ))
             {
                 if (RankAppearOnOff == true && RankAppearDelay <= 0f)
                 {
