@@ -5,6 +5,7 @@ public class Scale_Change : MonoBehaviour
     public float ChangeValue;
     public int ChangeCountValue;
     public static float Changer = 100;
+    private float changer = 100;
     public bool Switch = true;
 
     [SerializeField] AudioSource Audio;
@@ -25,13 +26,13 @@ public class Scale_Change : MonoBehaviour
 
     void Update()
     {
-        gameObject.transform.localScale = new Vector3(Changer, Changer, 0);
+        gameObject.transform.localScale = new Vector3(changer, changer, 0);
 
         if (Switch)
         {
-            Changer += ChangeValue;
+            changer += ChangeValue;
 
-            if(Changer >= 500)
+            if(changer >= 500)
             {
                 Switch = false;
                 Audio.Play();
@@ -40,9 +41,9 @@ public class Scale_Change : MonoBehaviour
 
         if (Switch == false)
         {
-            Changer -= ChangeValue;
+            changer -= ChangeValue;
 
-            if (Changer <= 100)
+            if (changer <= 100)
             {
                 Switch = true;
 
