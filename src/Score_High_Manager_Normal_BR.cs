@@ -23,8 +23,9 @@ public class Score_High_Manager_Normal_BR : MonoBehaviour     // 1스테이지(�
 
     void Update()
     {
-        // Saves the static Score under "NormalHighScore_BR" every frame; that field was copied
-        // from Score3 only once, when the class was first initialised.
+        // Saves the static Score under "NormalHighScore_BR" every frame; that field is refreshed
+        // from Score3 before each save.
+        Score = Player_HighScore_State_Normal_BR.Score3;
         PlayerPrefs.SetFloat("NormalHighScore_BR", Score);
         ScoreValue.text = string.Format("{0:#,##0}", Player_HighScore_State_Normal_BR.Score3);
     }
