@@ -25,6 +25,7 @@ public class Stage1OnlyNotice : MonoBehaviour
                 if (GameObject.FindWithTag("BonusImageItem") == null)
                 {
                     ItemFind = true;
+                    NoticeImageAnimationCount = 0;
                 }
 
                 if (GameObject.FindWithTag("BonusImageItem") != null)
