@@ -176,7 +176,7 @@ public class TextBoxManager3 : MonoBehaviour
                         theImage.sprite = IFile[currentLine];
                     }
                     theName.text = NtextLines[currentLine];
-                    StartCoroutine(TextScroll(DtextLines[currentLine]));
+                    StartCoroutine("TextScroll");
                     if (currentLine < 18)
                     {
                         talkingSound.Play();
@@ -251,8 +251,9 @@ public class TextBoxManager3 : MonoBehaviour
         }
     }
 
-    private IEnumerator TextScroll(string lineOfText)
+    private IEnumerator TextScroll()
     {
+        string lineOfText = DtextLines[currentLine];
         int letter = 0;
         theDialogue.text = "";
         isTyping = true;
@@ -293,6 +294,7 @@ public class TextBoxManager3 : MonoBehaviour
     {
         if (nextbutton == false)
         {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("nextButton").gameObject.SetActive(true);
             nextbutton = true;
         }
     }
@@ -334,6 +336,7 @@ public class TextBoxManager3 : MonoBehaviour
             GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("Choice").gameObject.SetActive(false);
         }
         StopCoroutine("TextScroll");
+        isTyping = false;
         textBox.SetActive(false);
     }
 
