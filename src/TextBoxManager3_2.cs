@@ -132,7 +132,7 @@ public class TextBoxManager3_2 : MonoBehaviour
                 theName.text = NtextLines[currentLine];
                 if (currentLine != endAtLine)
                 {
-                    StartCoroutine(TextScroll(DtextLines[currentLine]));
+                    StartCoroutine("TextScroll");
                     if (currentLine < 7)
                     {
                         talkingSound.Play();
@@ -201,8 +201,9 @@ public class TextBoxManager3_2 : MonoBehaviour
         }
     }
 
-    private IEnumerator TextScroll(string lineOfText)
+    private IEnumerator TextScroll()
     {
+        string lineOfText = DtextLines[currentLine];
         int letter = 0;
         theDialogue.text = "";
         isTyping = true;
@@ -243,6 +244,7 @@ public class TextBoxManager3_2 : MonoBehaviour
     {
         if (nextbutton == false)
         {
+            GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("nextButton").gameObject.SetActive(true);
             nextbutton = true;
         }
     }
@@ -284,6 +286,7 @@ public class TextBoxManager3_2 : MonoBehaviour
             GameObject.Find("UI").transform.Find("Canvas").transform.Find("TextBox").transform.Find("Button").transform.Find("Choice").gameObject.SetActive(false);
         }
         StopCoroutine("TextScroll");
+        isTyping = false;
         textBox.SetActive(false);
     }
 
