@@ -107,7 +107,7 @@ public class ToggleKeyNotice : MonoBehaviour
         {
             if (isTutorial)
             {
-                if (Switch) { AlphaValue += 5; }
+                if (Switch && AlphaValue < 250) { AlphaValue += 5; }
                 if (AlphaValue >= 250) { Switch = false; }
 
                 if (!Switch) { AlphaValue -= 5; if (AlphaValue <= 150) { AlphaValue = 150; Switch = true; } }
@@ -210,7 +210,7 @@ public class ToggleKeyNotice : MonoBehaviour
 
             if (!isTutorial)
             {
-                if (Switch) { AlphaValue += 5; }
+                if (Switch && AlphaValue < 250) { AlphaValue += 5; }
                 if (AlphaValue >= 250) { Switch = false; }
 
                 if (!Switch) 
