@@ -244,6 +244,10 @@ public class TutorialOrder : MonoBehaviour
             // GetKeyDown is true only on the frame Q goes down, but the flag it clears is never
             // set back here, so one press is enough. The step logic below keeps running during the
             // wait.
+            if(ExitOnOff == true)
+            {
+                SteppingAudio.Play();
+            }
             ExitOnOff = false;
         }
 
@@ -251,15 +255,13 @@ public class TutorialOrder : MonoBehaviour
         // rate depends on StepPauseOnOff because the step blocks change Time.timeScale.
         if(ExitOnOff == false)
         {
-            SteppingAudio.Play();
             if(StepPauseOnOff == true)
             {
                 // Time.deltaTime is scaled. While a step is shown and waiting for Z the scale is
-                // 0.2, so multiplying by 5 gives about real seconds. At 60 frames per second each
-                // frame subtracts 1/300 × 5 = 1/60, so 1.5 runs out after about 1.5 seconds. On
-                // step 0 and on the completion screen the scale is 1.0 while StepPauseOnOff is
-                // true, so there 1.5 runs out after about 0.3 seconds.
-                ExitWaiting = ExitWaiting - Time.deltaTime * 5;
+                // 0.2, so multiplying by 5 gives about real seconds. On step 0 and on the
+                // completion screen the scale is 1.0, so there plain deltaTime is real seconds.
+                // Either way 1.5 runs out after about 1.5 seconds; a pause (scale 0) holds it.
+                ExitWaiting = ExitWaiting - Time.deltaTime * (Time.timeScale < 1.0f ? 5 : 1);
             }
             if(StepPauseOnOff == false)
             {
