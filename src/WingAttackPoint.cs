@@ -65,8 +65,8 @@ public class WingAttackPoint : MonoBehaviour
                                     Boss1AttackPool.instance.GetBullets1_2(FirePoint3.position, FirePoint3.rotation);
                                     Boss1AttackPool.instance.GetBullets1_3(FirePoint4.position, FirePoint4.rotation);
                                     Boss1AttackPool.instance.GetBullets1_3(FirePoint5.position, FirePoint5.rotation);
-                                    Boss1AttackPool.instance.GetBullets1_4(FirePoint6.position, FirePoint7.rotation);
-                                    Boss1AttackPool.instance.GetBullets1_4(FirePoint7.position, FirePoint6.rotation);
+                                    Boss1AttackPool.instance.GetBullets1_4(FirePoint6.position, FirePoint6.rotation);
+                                    Boss1AttackPool.instance.GetBullets1_4(FirePoint7.position, FirePoint7.rotation);
                                     Effect_Pool.instance.GetEffect6_Red(FirePoint.position);
 
                                 }
