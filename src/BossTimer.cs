@@ -66,7 +66,7 @@ public class BossTimer : MonoBehaviour
 
     void OnTriggerExit2D(Collider2D collision)
     {
-        if (collision.CompareTag("Player") || collision.CompareTag("Player(NoDamage)") && Player_Life_State.isHitTime == false)
+        if (collision.CompareTag("Player") || collision.CompareTag("Player(NoDamage)"))
         {
             PlayerPositioning = true;
         }

@@ -52,7 +52,7 @@ public class PlayScreenUI : MonoBehaviour
 
     void OnTriggerExit2D(Collider2D collision)
     {
-        if (collision.CompareTag("Player") || (collision.CompareTag("Untagged") && Player_Life_State.isHitTime == false))
+        if (collision.CompareTag("Player") || collision.CompareTag("Player(NoDamage)") || (collision.CompareTag("Untagged") && Player_Life_State.isHitTime == false))
         {
             PlayerPositioning = true;
         }
