@@ -52,7 +52,7 @@ public class ContinueSelect : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (Switch)
+        if (Switch && AlphaValue < 200)
         {
             AlphaValue += 4;
         }
