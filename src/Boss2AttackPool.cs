@@ -56,7 +56,7 @@ public class Boss2AttackPool : MonoBehaviour
             GameObject Bullet = Instantiate(Tan1);
             Bullet.transform.parent = transform;
             Bullet.SetActive(false);
-            Bullets1.Add(Tan1);
+            Bullets1.Add(Bullet);
         }
     }
     void CreateBullets1_2(int BulletCount1_2)
@@ -66,7 +66,7 @@ public class Boss2AttackPool : MonoBehaviour
             GameObject Bullet1_2 = Instantiate(Tan1_2);
             Bullet1_2.transform.parent = transform;
             Bullet1_2.SetActive(false);
-            Bullets1_2.Add(Tan1_2);
+            Bullets1_2.Add(Bullet1_2);
         }
     }
     void CreateBullets2(int BulletCount2)
@@ -76,7 +76,7 @@ public class Boss2AttackPool : MonoBehaviour
             GameObject Bullet2 = Instantiate(Tan2);
             Bullet2.transform.parent = transform;
             Bullet2.SetActive(false);
-            Bullets2.Add(Tan2);
+            Bullets2.Add(Bullet2);
         }
     }
     void CreateBullets2_2(int BulletCount2_2)
@@ -86,7 +86,7 @@ public class Boss2AttackPool : MonoBehaviour
             GameObject Bullet2_2 = Instantiate(Tan2_2);
             Bullet2_2.transform.parent = transform;
             Bullet2_2.SetActive(false);
-            Bullets2_2.Add(Tan2_2);
+            Bullets2_2.Add(Bullet2_2);
         }
     }
 
@@ -97,7 +97,7 @@ public class Boss2AttackPool : MonoBehaviour
             GameObject Bullet3 = Instantiate(Tan3);
             Bullet3.transform.parent = transform;
             Bullet3.SetActive(false);
-            Bullets3.Add(Tan3);
+            Bullets3.Add(Bullet3);
         }
     }
     void CreateBullets3_2(int BulletCount3_2)
@@ -107,7 +107,7 @@ public class Boss2AttackPool : MonoBehaviour
             GameObject Bullet3_2 = Instantiate(Tan3_2);
             Bullet3_2.transform.parent = transform;
             Bullet3_2.SetActive(false);
-            Bullets3_2.Add(Tan3_2);
+            Bullets3_2.Add(Bullet3_2);
         }
     }
 
