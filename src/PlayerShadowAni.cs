@@ -31,7 +31,7 @@ public class PlayerShadowAni : MonoBehaviour
     IEnumerator FalseDel()
     {
         AlphaValue -= 3;
-        ScaleValue -= 0.2f;
+        ScaleValue = System.Math.Max(ScaleValue - 0.2f, 0f);
 
         if (AlphaValue <= 5)
         {
