@@ -38,5 +38,7 @@ public class Life_Menu : MonoBehaviour
                 Blink = true;
             }
         }
+
+        LifeCount.color = new Color(LifeCount.color.r, LifeCount.color.g, LifeCount.color.b, AlphaValue / 255f);
     }
 }
