@@ -34,10 +34,11 @@ public class AnotherStorySelect : MonoBehaviour
     public bool PressLeft = true;
     public bool PressRight = true;
     /// <summary>
-    /// Cooldown in seconds shared by both sides: either side's wait counts it down, and both edge
-    /// blocks set it to zero.
+    /// Cooldown in seconds of the left side; the right side has its own, and each edge block
+    /// sets its side's back to one second.
     /// </summary>
     public float MovingDelay = 1.0f;
+    private float MovingDelayRight = 1.0f;
 
     public bool MovingDelayOnOff = true;
 
@@ -170,14 +171,11 @@ public class AnotherStorySelect : MonoBehaviour
 
         }
 
-        // Zeroing MovingDelay here makes the next cooldown end at once: after a right move from 0
-        // to 1, the right countdown starts at zero, drops below it in the same frame, and the
-        // right arrow is never shown red.
         if (BtnCount <= 0)
         {
             ArrowLeft.GetComponent<Image>().color = new Color32(0, 0, 0, 0);
             PressLeft = true;
-            MovingDelay = 0f;
+            MovingDelay = 1f;
         }
 
         if (Input.GetKeyUp(KeyCode.RightArrow) && PressRight == true)
@@ -205,10 +203,10 @@ public class AnotherStorySelect : MonoBehaviour
             {
                 ArrowRight.GetComponent<Image>().color = new Color32(255, 0, 0, 255);
 
-                MovingDelay -= Time.deltaTime;
-                if (MovingDelay <= 0f)
+                MovingDelayRight -= Time.deltaTime;
+                if (MovingDelayRight <= 0f)
                 {
-                    MovingDelay = 1f;
+                    MovingDelayRight = 1f;
 
                     PressRight = true;
                 }
@@ -221,13 +219,12 @@ public class AnotherStorySelect : MonoBehaviour
 
         }
 
-        // Same edge handling as the left end, so a left move from 8 to 7 ends its cooldown in that
-        // same frame.
+        // Same edge handling as the left end.
         if (BtnCount >= 8)
         {
             ArrowRight.GetComponent<Image>().color = new Color32(0, 0, 0, 0);
             PressRight = true;
-            MovingDelay = 0f;
+            MovingDelayRight = 1f;
         }
         //クリア
 

@@ -340,13 +340,13 @@ public class MenuScreensTests
         scene.Start();
         var select = scene.Get<AnotherStorySelect>("AnotherStory");
         Taps(KeyCode.RightArrow, 3);
-        Assert.Equal(2, select.BtnCount);
+        Assert.Equal(1, select.BtnCount);
 
         Scene.Frames(60);
         Scene.Tap(KeyCode.RightArrow);
-        Assert.Equal(3, select.BtnCount);
-        Scene.Tap(KeyCode.LeftArrow);
         Assert.Equal(2, select.BtnCount);
+        Scene.Tap(KeyCode.LeftArrow);
+        Assert.Equal(1, select.BtnCount);
         Assert.Empty(World.Errors);
     }
 }
