@@ -37,10 +37,9 @@ public class MainBubble_Pool : MonoBehaviour
 
         if (bub == null)
         {
-            GameObject newbubble = Instantiate(MainBubble);
-            newbubble.transform.SetParent(this.transform);
-            bubbles.Add(newbubble);
-            bub = newbubble;
+            bub = Instantiate(MainBubble);
+            bub.transform.SetParent(this.transform);
+            bubbles.Add(bub);
         }
 
         bub.SetActive(true);

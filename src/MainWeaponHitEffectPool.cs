@@ -63,10 +63,9 @@ public class MainWeaponHitEffectPool : MonoBehaviour
         // 전부 사용 중이면 새로 만든다
         if (addEffect == null)
         {
-            GameObject _Effect = Instantiate(Effect);
-            _Effect.transform.parent = transform;
-            Effects.Add(_Effect);
-            addEffect = _Effect;
+            addEffect = Instantiate(Effect);
+            addEffect.transform.parent = transform;
+            Effects.Add(addEffect);
         }
 
         addEffect.SetActive(true);
