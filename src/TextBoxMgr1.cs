@@ -42,12 +42,12 @@ public class TextBoxMgr1 : MonoBehaviour
 
         if (NFile != null && DFile != null)
         {
-            NtextLines = (NFile.text.Split('\n'));
-            DtextLines = (DFile.text.Split('\n'));
+            NtextLines = NFile.text.Split('\n');
+            DtextLines = DFile.text.Split('\n');
         }
 
-        textBox.gameObject.SetActive(false);
-        Notice.gameObject.SetActive(false);
+        textBox.SetActive(false);
+        Notice.SetActive(false);
     }
 
     private void OnEnable()
@@ -98,8 +98,8 @@ public class TextBoxMgr1 : MonoBehaviour
 
             if (currentLine >= 0 && currentLine <= 12)
             {
-                textBox.gameObject.SetActive(true);
-                Notice.gameObject.SetActive(currentLine <= 1);
+                textBox.SetActive(true);
+                Notice.SetActive(currentLine <= 1);
 
                 if (Input.GetKeyDown(KeyCode.Z) && isTyping == false)
                 {
@@ -132,14 +132,14 @@ public class TextBoxMgr1 : MonoBehaviour
     {
         currentLine = 13;
         isTyping = false;
-        Notice.gameObject.SetActive(false);
+        Notice.SetActive(false);
         theName.gameObject.SetActive(false);
         theDialogue.gameObject.SetActive(false);
         if (isSprite == true)
         {
             theImage.gameObject.SetActive(false);
         }
-        textBox.gameObject.SetActive(false);
+        textBox.SetActive(false);
     }
 
     private IEnumerator TextScroll(string lineOfText)

@@ -41,12 +41,12 @@ public class TextBoxMgr1_2 : MonoBehaviour
 
         if (NFile != null && DFile != null)
         {
-            NtextLines = (NFile.text.Split('\n'));
-            DtextLines = (DFile.text.Split('\n'));
+            NtextLines = NFile.text.Split('\n');
+            DtextLines = DFile.text.Split('\n');
         }
 
-        textBox.gameObject.SetActive(false);
-        Notice.gameObject.SetActive(false);
+        textBox.SetActive(false);
+        Notice.SetActive(false);
     }
 
     private void OnEnable()
@@ -60,8 +60,8 @@ public class TextBoxMgr1_2 : MonoBehaviour
         {
             if (BossesBody_Common.NowHP > 0)
             {
-                textBox.gameObject.SetActive(false);
-                Notice.gameObject.SetActive(false);
+                textBox.SetActive(false);
+                Notice.SetActive(false);
             }
             if (BossesBody_Common.NowHP <= 0)
             {
@@ -83,8 +83,8 @@ public class TextBoxMgr1_2 : MonoBehaviour
 
         if (currentLine <= 4)
         {
-            textBox.gameObject.SetActive(true);
-            Notice.gameObject.SetActive(currentLine <= 1);
+            textBox.SetActive(true);
+            Notice.SetActive(currentLine <= 1);
 
             if (Input.GetKeyDown(KeyCode.Z) && isTyping == false)
             {
@@ -116,14 +116,14 @@ public class TextBoxMgr1_2 : MonoBehaviour
     {
         currentLine = 5;
         isTyping = false;
-        Notice.gameObject.SetActive(false);
+        Notice.SetActive(false);
         theName.gameObject.SetActive(false);
         theDialogue.gameObject.SetActive(false);
         if (isSprite == true)
         {
             theImage.gameObject.SetActive(false);
         }
-        textBox.gameObject.SetActive(false);
+        textBox.SetActive(false);
     }
 
     private IEnumerator TextScroll(string lineOfText)
