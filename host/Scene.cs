@@ -45,7 +45,7 @@ namespace Host
         {
             string[] parts = spec.Split(':', 2);
             GameObject go = Path(parts[0], true);
-            if (prefab) World.MakePrefab(go.transform.parent == null ? go : Root(go));
+            if (prefab) World.MakePrefab(Root(go));
             if (parts.Length > 1)
                 foreach (string comp in parts[1].Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
                 {
@@ -195,7 +195,7 @@ namespace Host
             GameObject go = Find(name) ?? Add(name);
             if (type == typeof(GameObject)) return go;
             if (type == typeof(Transform)) return go.transform;
-            return (UnityEngine.Object)go.components.FirstOrDefault(c => type.IsInstanceOfType(c)) ?? go.AddComponent(type);
+            return go.components.FirstOrDefault(c => type.IsInstanceOfType(c)) ?? go.AddComponent(type);
         }
 
         // As Unity's serializer leaves a scene's script: references by field name, empty arrays, lists and strings.

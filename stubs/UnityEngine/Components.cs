@@ -115,7 +115,7 @@ namespace UnityEngine
             {
                 if (!b.go.InScene || !b.go.activeInHierarchy) continue;
                 b.velocity = new Vector2(b.velocity.x, b.velocity.y - 9.81f * Time.deltaTime);
-                b.transform.position = b.transform.position + (Vector3)(b.velocity * Time.deltaTime);
+                b.transform.position = b.transform.position + b.velocity * Time.deltaTime;
             }
         }
     }
