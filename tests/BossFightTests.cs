@@ -72,7 +72,7 @@ public class BossFightTests
         scene.Add("Pools/Hits:MainWeaponHitEffectPool");
         scene.Start();
         Scene.Frames(1);
-        FieldToBoss.timer = FieldToBoss.FieldEndTime - 0.5f;   // the field itself is job 12's
+        FieldToBoss.timer = FieldToBoss.FieldEndTime - 0.5f;   // the field itself is tested in FieldStageTests
         Scene.Frames(40);
         return scene;
     }

@@ -14,8 +14,7 @@ public static class Fresh
 {
     public static string PrefsFile()
     {
-        string path = Path.Combine(Path.GetTempPath(), "prefs-" + Path.GetRandomFileName());
-        return path;
+        return Path.Combine(Path.GetTempPath(), "prefs-" + Path.GetRandomFileName());
     }
 
     public static Scene Scene() => new Scene(PrefsFile());

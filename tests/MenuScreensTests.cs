@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Jobs 2 to 7: the title menu, game setup, config, music room, bonus gallery and another story select.
+// The title menu, game setup, config, music room, bonus gallery and another story select.
 public class MenuScreensTests
 {
     static void Taps(KeyCode key, int times)
