@@ -19,9 +19,9 @@ public class ScoreItemPool6 : MonoBehaviour
     {
         for( int i = 0; i < ItemCount; i++ )
         {
-            GameObject New = Instantiate(Score);
-            New.SetActive(false);
-            Items.Add(New);
+            GameObject newItem = Instantiate(Score);
+            newItem.SetActive(false);
+            Items.Add(newItem);
         }
     }
 
@@ -35,24 +35,24 @@ public class ScoreItemPool6 : MonoBehaviour
 
     public GameObject GetItem(Vector3 pos, Quaternion pos2)
     {
-        GameObject None = null;
+        GameObject item = null;
         for( int i = 0; i < Items.Count; i ++ )
         {
             if( Items[i].activeSelf == false )
             {
-                None = Items[i];
+                item = Items[i];
                 break;
             }
         }
-        if( None == null )
+        if( item == null )
         {
-            GameObject New = Instantiate(Score);
-            Items.Add(New);
-            None = New;
+            GameObject newItem = Instantiate(Score);
+            Items.Add(newItem);
+            item = newItem;
         }
-        None.SetActive(true);
-        None.transform.position = pos;
-        None.transform.rotation = pos2;
-        return None;
+        item.SetActive(true);
+        item.transform.position = pos;
+        item.transform.rotation = pos2;
+        return item;
     }
 }
