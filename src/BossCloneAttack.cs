@@ -68,11 +68,11 @@ public class BossCloneAttack : MonoBehaviour
 
     Vector3 SetPosRightSide()
     {
-        float DummyNum = Random.Range(0f, 1f);
-        float MyNum = 1.075f;
-        Vector3 DummyVec = Camera.main.ViewportToWorldPoint(new Vector3(MyNum, DummyNum, 0));
-        DummyVec.z = 0;
+        float y = Random.Range(0f, 1f);
+        float x = 1.075f;
+        Vector3 pos = Camera.main.ViewportToWorldPoint(new Vector3(x, y, 0));
+        pos.z = 0;
 
-        return DummyVec;
+        return pos;
     }
 }

@@ -86,7 +86,7 @@ public class FieldToBoss : MonoBehaviour
 
         _text.color = new Color32(255, 255, 255, AlphaValue);
         // Format index 1 selects timer with two decimals, so 12.345 shows as "12.35".
-        _text.text = string.Format("{1:F2}", min, (float)timer);
+        _text.text = string.Format("{1:F2}", min, timer);
 
         if (Pause.Switch == false && Player_Life_State.Switch == false)
         {
