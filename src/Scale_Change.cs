@@ -4,8 +4,7 @@ public class Scale_Change : MonoBehaviour
 {
     public float ChangeValue;
     public int ChangeCountValue;
-    public static float Changer = 100;
-    private float changer = 100;
+    public float Changer = 100;
     public bool Switch = true;
 
     [SerializeField] AudioSource Audio;
@@ -26,13 +25,13 @@ public class Scale_Change : MonoBehaviour
 
     void Update()
     {
-        gameObject.transform.localScale = new Vector3(changer, changer, 0);
+        gameObject.transform.localScale = new Vector3(Changer, Changer, 0);
 
         if (Switch)
         {
-            changer += ChangeValue;
+            Changer += ChangeValue;
 
-            if(changer >= 500)
+            if(Changer >= 500)
             {
                 Switch = false;
                 Audio.Play();
@@ -41,9 +40,9 @@ public class Scale_Change : MonoBehaviour
 
         if (Switch == false)
         {
-            changer -= ChangeValue;
+            Changer -= ChangeValue;
 
-            if (changer <= 100)
+            if (Changer <= 100)
             {
                 Switch = true;
 
