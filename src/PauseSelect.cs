@@ -26,12 +26,9 @@ public class PauseSelect : MonoBehaviour
 
 	private void Update()
 	{
-		if (this.Switch)
+		if (this.Switch && this.AlphaValue < 200)
 		{
-			if (this.AlphaValue < 200)
-			{
-				this.AlphaValue += 4;
-			}
+			this.AlphaValue += 4;
 		}
 		if (this.AlphaValue >= 200)
 		{
