@@ -142,17 +142,17 @@ public class ScreenRandomPositionTan : MonoBehaviour
                             }
                         }
 
+                        if (Number == 2 || Number == 3)
+                        {
+                            if (Icon3.Convert11 == false && BossesBody_Common._2PhaseHP <= 0 || Icon3.Convert12 == false && BossesBody._2PhaseHP <= 0)
+                            {
+                                Instantiate(DestroyEffect, transform.position, transform.rotation);
+                                Destroy(gameObject);
+                            }
+                        }
+
                         if (Icon3.Convert11 == false && BossesBody_Common._2PhaseHP > 0 && BossesBody_Common._2Phase == false || Icon3.Convert12 == false && BossesBody._2PhaseHP > 0 && BossesBody._2Phase == false)
                         {
-                            if (Number == 2 || Number == 3)
-                            {
-                                if (Icon3.Convert11 == false && BossesBody_Common._2PhaseHP <= 0 || Icon3.Convert12 == false && BossesBody._2PhaseHP <= 0)
-                                {
-                                    Instantiate(DestroyEffect, transform.position, transform.rotation);
-                                    Destroy(gameObject);
-                                }
-                            }
-
                             if (Number == 2)
                             {
                                 vector = transform.position;

@@ -99,6 +99,31 @@ public class BossFightTests
     }
 
     [Fact]
+    public void Boss2sSecondPhaseTurretsGoWhenThatPhaseFalls()
+    {
+        Icon3.Convert11 = false; Icon3.Convert12 = true;
+        Pause.Switch = false; Player_Life_State.Switch = false;
+        BossesBody_Common.isHitTime = true;
+        BossesAttack_Common._2BossMainAttackState = true;
+        BossesBody_Common._2Phase = false;
+        BossesBody_Common._2PhaseHP = 0;                                        // the last hit, before the body's own Update
+        Scene scene = Fresh.Scene();
+        scene.Add("Turret2:ScreenRandomPositionTan");
+        scene.Set("Turret2.ScreenRandomPositionTan.Number=2");
+        scene.Set("Turret2.ScreenRandomPositionTan.DestroyEffect=Blast");
+        scene.Add("Turret3:ScreenRandomPositionTan");
+        scene.Set("Turret3.ScreenRandomPositionTan.Number=3");
+        scene.Set("Turret3.ScreenRandomPositionTan.DestroyEffect=Blast");
+        scene.Add("Blast", prefab: true);
+        scene.Start();
+        Scene.Frames(1);
+        Assert.Null(scene.Find("Turret2"));
+        Assert.Null(scene.Find("Turret3"));
+        Assert.NotNull(scene.Find("Blast(Clone)"));
+        Assert.Empty(World.Errors);
+    }
+
+    [Fact]
     public void Stage1TalkFightAndClearAddTheBonusAndGoToStage2()
     {
         Scene scene = Stage1();
