@@ -183,6 +183,7 @@ public class PauseSelect : MonoBehaviour
 		BossesBody_Common._5BossClearOnOff = true;
 		BossesBody_Common._6BossClearOnOff = true;
 		BossesBody_Common._7BossClearOnOff = true;
+		BossesBody_Common._8BossClearOnOff = true;
 		BossesAttack_Common._1BossMainAttackState = true;
 		BossesAttack_Common._2BossMainAttackState = false;
 		BossesAttack_Common._3BossMainAttackState = false;
@@ -190,6 +191,7 @@ public class PauseSelect : MonoBehaviour
 		BossesAttack_Common._5BossMainAttackState = false;
 		BossesAttack_Common._6BossMainAttackState = false;
 		BossesAttack_Common._7BossMainAttackState = false;
+		BossesAttack_Common._8BossMainAttackState = false;
 		BossesBody_Common.isHitTime = false;
 		TextBoxMgr1.OnOffDelay = 7f;
 		TextBoxManager2.OnOffDelay = 7f;

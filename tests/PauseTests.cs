@@ -79,6 +79,8 @@ public class PauseTests
         Player_Bomb_State.Bomb = 0;
         Player_Score_State_Normal.Score2 = 12345;
         FieldToBoss.timer = 40;
+        BossesBody_Common._8BossClearOnOff = false;                            // as stage 8's fight leaves them
+        BossesAttack_Common._8BossMainAttackState = true;
         Scene scene = Stage();
         scene.Start();
 
@@ -92,6 +94,8 @@ public class PauseTests
         Assert.Equal(3, Player_Bomb_State.Bomb);
         Assert.Equal(0f, Player_Score_State_Normal.Score2);
         Assert.Equal(0f, FieldToBoss.timer);
+        Assert.True(BossesBody_Common._8BossClearOnOff);
+        Assert.False(BossesAttack_Common._8BossMainAttackState);
         Assert.Equal(1f, Time.timeScale);
         Assert.False(Pause.Switch);
     }
