@@ -33,8 +33,8 @@ public class HalfFade : MonoBehaviour
             while (fades < 1f)
             {
                 fades += 0.02f;
-                fade.color = new Color(50, 50, 50, fades / 2);
-                fade1.color = new Color(50, 50, 50, fades / 2);
+                fade.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades / 2);
+                fade1.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades / 2);
                 yield return null;
             }
             time = 0.5f;
@@ -47,8 +47,8 @@ public class HalfFade : MonoBehaviour
                 while (fades > 0f)
                 {
                     fades -= 0.02f;
-                    fade.color = new Color(50, 50, 50, fades);
-                    fade1.color = new Color(50, 50, 50, fades);
+                    fade.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades);
+                    fade1.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades);
                     yield return null;
                 }
                 time = 0.5f;
