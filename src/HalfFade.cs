@@ -47,8 +47,8 @@ public class HalfFade : MonoBehaviour
                 while (fades > 0f)
                 {
                     fades -= 0.02f;
-                    fade.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades);
-                    fade1.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades);
+                    fade.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades / 2);
+                    fade1.color = new Color(50 / 255f, 50 / 255f, 50 / 255f, fades / 2);
                     yield return null;
                 }
                 time = 0.5f;
