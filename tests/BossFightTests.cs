@@ -108,12 +108,12 @@ public class BossFightTests
         BossesBody_Common._2Phase = false;
         BossesBody_Common._2PhaseHP = 0;                                        // the last hit, before the body's own Update
         Scene scene = Fresh.Scene();
-        scene.Add("Turret2:ScreenRandomPositionTan");
-        scene.Set("Turret2.ScreenRandomPositionTan.Number=2");
-        scene.Set("Turret2.ScreenRandomPositionTan.DestroyEffect=Blast");
-        scene.Add("Turret3:ScreenRandomPositionTan");
-        scene.Set("Turret3.ScreenRandomPositionTan.Number=3");
-        scene.Set("Turret3.ScreenRandomPositionTan.DestroyEffect=Blast");
+        foreach (int number in new[] { 2, 3 })
+        {
+            scene.Add("Turret" + number + ":ScreenRandomPositionTan");
+            scene.Set("Turret" + number + ".ScreenRandomPositionTan.Number=" + number);
+            scene.Set("Turret" + number + ".ScreenRandomPositionTan.DestroyEffect=Blast");
+        }
         scene.Add("Blast", prefab: true);
         scene.Start();
         Scene.Frames(1);
